@@ -8,6 +8,18 @@ using System.Security.Cryptography;
 
 namespace RumpusControl
 {
+    /// <summary>
+    /// The notice types; the number is the type field of a stored notice record.
+    /// </summary>
+    public enum UN_NOTICETYPE
+    {
+        UN_EMail = 1,
+        UN_Shell = 2,
+        UN_Script = 3,
+        UN_Growl = 4,
+        UN_DataFile = 5
+    }
+
     public partial class frmEventNotices : Form
     {
         public frmEventNotices()

@@ -63,8 +63,8 @@ namespace RumpusControl
             }
 
             // Setup key and conf
-            string confDir = @"C:\Rumpus\LetsEncrypt";
-            string keyDir = @"C:\Rumpus\LetsEncrypt\Private";
+            string confDir = Application.StartupPath + @"\LetsEncrypt";
+            string keyDir = Application.StartupPath + @"\LetsEncrypt\Private";
             string keyFile = keyDir + "\\key.pem";
             string keyText = "";
             IKey key = null;
@@ -142,8 +142,8 @@ namespace RumpusControl
         private async void buttonDeactivateAcct_Click(object sender, EventArgs e)
         {
             // Setup key and conf
-            string confDir = @"C:\Rumpus\LetsEncrypt";
-            string keyDir = @"C:\Rumpus\LetsEncrypt\Private";
+            string confDir = Application.StartupPath + @"\LetsEncrypt";
+            string keyDir = Application.StartupPath + @"\LetsEncrypt\Private";
             string keyFile = keyDir + "\\key.pem";
             string keyText = "";
             IKey key = null;
@@ -255,8 +255,8 @@ namespace RumpusControl
         private async void buttonVerifyAcct_Click(object sender, EventArgs e)
         {
             // Setup key and conf
-            string confDir = @"C:\Rumpus\LetsEncrypt";
-            string keyDir = @"C:\Rumpus\LetsEncrypt\Private";
+            string confDir = Application.StartupPath + @"\LetsEncrypt";
+            string keyDir = Application.StartupPath + @"\LetsEncrypt\Private";
             string keyFile = keyDir + "\\key.pem";
             string keyText = "";
             IKey key = null;
@@ -431,13 +431,13 @@ namespace RumpusControl
 
         /// <summary>
         /// Builds the path from the saved domain, not the text box: for domain "ftp.example.com" it
-        /// reads C:\Rumpus\LetsEncrypt\ftp.example.com\cert.pem. Only the first certificate in the
+        /// reads <install folder>\LetsEncrypt\ftp.example.com\cert.pem. Only the first certificate in the
         /// PEM chain is parsed, which is the leaf that Generate writes first.
         /// </summary>
         private string getCertExpireDate() {
             // return date string
             string result = "";
-            string confDir = @"C:\Rumpus\LetsEncrypt";
+            string confDir = Application.StartupPath + @"\LetsEncrypt";
             string myDomain = confDir + "\\" + RumpusControl.Properties.Settings.Default.LE_DomainName + "\\cert.pem";
 
             X509CertificateParser parser = new X509CertificateParser();
@@ -458,8 +458,8 @@ namespace RumpusControl
         private async void buttonIssueCert_Click(object sender, EventArgs e)
         {
             // Setup key and conf
-            string confDir = @"C:\Rumpus\LetsEncrypt";
-            string keyDir = @"C:\Rumpus\LetsEncrypt\Private";
+            string confDir = Application.StartupPath + @"\LetsEncrypt";
+            string keyDir = Application.StartupPath + @"\LetsEncrypt\Private";
             string keyFile = keyDir + "\\key.pem";
             string keyText = "";
             IKey key = null;
@@ -487,7 +487,7 @@ namespace RumpusControl
             bool isServerRunning = false;
             // The server is judged to be running only by the presence of the pid file, not by
             // checking the process or the port.
-            if (System.IO.File.Exists(@"C:\Rumpus\Config\Rumpus.pid")) {
+            if (System.IO.File.Exists(Application.StartupPath + @"\Config\Rumpus.pid")) {
                 isServerRunning = true;
             }
 
@@ -558,14 +558,14 @@ namespace RumpusControl
                 var token = httpChallenge.Token;
                 
                 // Check that the /well-known/acme-challenge folder exists.
-                if (!System.IO.Directory.Exists(@"C:\Rumpus\well-known\acme-challenge")) {
-                    System.IO.Directory.CreateDirectory(@"C:\Rumpus\well-known\acme-challenge");
+                if (!System.IO.Directory.Exists(Application.StartupPath + @"\well-known\acme-challenge")) {
+                    System.IO.Directory.CreateDirectory(Application.StartupPath + @"\well-known\acme-challenge");
                 }
                 // The token file must be in place before Validate is called, since the CA fetches
                 // /.well-known/acme-challenge/<token> over port 80 as soon as validation starts.
                 // The folder here has no leading dot, so the web service must map the request path
                 // to it.
-                System.IO.File.WriteAllText(@"C:\Rumpus\well-known\acme-challenge\" + token, keyAuthz);
+                System.IO.File.WriteAllText(Application.StartupPath + @"\well-known\acme-challenge\" + token, keyAuthz);
 
                 this.UseWaitCursor = true;
 
@@ -641,8 +641,8 @@ namespace RumpusControl
         private async void buttonRevokeCert_Click(object sender, EventArgs e)
         {
             // Setup key and conf
-            string confDir = @"C:\Rumpus\LetsEncrypt";
-            string keyDir = @"C:\Rumpus\LetsEncrypt\Private";
+            string confDir = Application.StartupPath + @"\LetsEncrypt";
+            string keyDir = Application.StartupPath + @"\LetsEncrypt\Private";
             string keyFile = keyDir + "\\key.pem";
             string keyText = "";
             IKey key = null;
@@ -664,13 +664,13 @@ namespace RumpusControl
                 var acme = new AcmeContext(WellKnownServers.LetsEncryptV2, key);
 
                 X509CertificateParser parser = new X509CertificateParser();
-                // Revocation uses the installed copy in C:\Rumpus\Config, not the issued cert.pem,
+                // Revocation uses the installed copy in the install folder's Config, not the issued cert.pem,
                 // so a certificate that was issued but never installed cannot be revoked here.
-                if (!System.IO.File.Exists(@"C:\Rumpus\Config\Rumpus.cert")) {
+                if (!System.IO.File.Exists(Application.StartupPath + @"\Config\Rumpus.cert")) {
                     MessageBox.Show("Certificate File not installed. Please install certificate before revoking.", "Missing Cert File", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                X509Certificate cert = parser.ReadCertificate(System.IO.File.ReadAllBytes(@"C:\Rumpus\Config\Rumpus.cert"));
+                X509Certificate cert = parser.ReadCertificate(System.IO.File.ReadAllBytes(Application.StartupPath + @"\Config\Rumpus.cert"));
                 byte[] bytes = cert.GetEncoded(); 
                 await acme.RevokeCertificate(bytes);
 
@@ -684,11 +684,11 @@ namespace RumpusControl
                 RumpusControl.Properties.Settings.Default.LE_LastGenerated = Convert.ToDateTime("1111-11-11");
                 RumpusControl.Properties.Settings.Default.Save();
 
-                if (System.IO.File.Exists(@"C:\Rumpus\Config\Rumpus.cert")) {
-                    System.IO.File.Delete(@"C:\Rumpus\Config\Rumpus.cert");
+                if (System.IO.File.Exists(Application.StartupPath + @"\Config\Rumpus.cert")) {
+                    System.IO.File.Delete(Application.StartupPath + @"\Config\Rumpus.cert");
                 }
-                if (System.IO.File.Exists(@"C:\Rumpus\Config\Rumpus.key")) {
-                    System.IO.File.Delete(@"C:\Rumpus\Config\Rumpus.key");
+                if (System.IO.File.Exists(Application.StartupPath + @"\Config\Rumpus.key")) {
+                    System.IO.File.Delete(Application.StartupPath + @"\Config\Rumpus.key");
                 }
 
                 setLEState();
@@ -704,7 +704,7 @@ namespace RumpusControl
         {
             // Setup key and conf
             string domainName = "";
-            string confDir = @"C:\Rumpus\LetsEncrypt\";
+            string confDir = Application.StartupPath + @"\LetsEncrypt\";
 
             string certFile = "";
             string certKEY = "";
@@ -721,8 +721,8 @@ namespace RumpusControl
             // Both copies overwrite existing files and sit outside any try, so a missing cert.pem
             // or key.pem throws to the caller. If the key copy fails, the new certificate is left
             // installed alongside the old key.
-            System.IO.File.Copy(certFile,@"C:\Rumpus\Config\Rumpus.cert", true);
-            System.IO.File.Copy(certKEY,@"C:\Rumpus\Config\Rumpus.key", true);
+            System.IO.File.Copy(certFile,Application.StartupPath + @"\Config\Rumpus.cert", true);
+            System.IO.File.Copy(certKEY,Application.StartupPath + @"\Config\Rumpus.key", true);
 
             MessageBox.Show("Let's Encrypt Certificate Installed", "Certificate Installed", MessageBoxButtons.OK, MessageBoxIcon.Information);
 

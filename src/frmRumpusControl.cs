@@ -140,7 +140,7 @@ namespace RumpusControl
             // two checks above may have just reset.
             if (rumpusRunning.Equals("Stopped"))
             {
-                string pidName = "C:\\Rumpus\\Config\\Rumpus.pid";
+                string pidName = Application.StartupPath + "\\Config\\Rumpus.pid";
                 if (File.Exists(pidName))
                 {
                     
@@ -181,9 +181,9 @@ namespace RumpusControl
                     Thread.Sleep(1);
                 }
 
-                if (File.Exists("C:\\Rumpus\\Config\\AdminWarning.txt"))
+                if (File.Exists(Application.StartupPath + "\\Config\\AdminWarning.txt"))
                 {
-                    string msg = File.ReadAllText("C:\\Rumpus\\Config\\AdminWarning.txt");
+                    string msg = File.ReadAllText(Application.StartupPath + "\\Config\\AdminWarning.txt");
                     MessageBox.Show(msg, "Rumpus SSL Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 
@@ -223,7 +223,7 @@ namespace RumpusControl
             // this turns off the check that would otherwise throw on those cross-thread writes.
             Control.CheckForIllegalCrossThreadCalls = false;
 
-            string pidName = "C:\\Rumpus\\Config\\Rumpus.pid";
+            string pidName = Application.StartupPath + "\\Config\\Rumpus.pid";
             if (File.Exists(pidName))
             {
 
@@ -270,9 +270,9 @@ namespace RumpusControl
                 this.Tag = "Running";
             }
 
-            if (File.Exists("C:\\Rumpus\\Advisory.txt"))
+            if (File.Exists(Application.StartupPath + "\\Advisory.txt"))
             {
-                var advisory = File.ReadAllText("C:\\Rumpus\\Advisory.txt");
+                var advisory = File.ReadAllText(Application.StartupPath + "\\Advisory.txt");
                 if (advisory.Length == 0)
                 {
                     // This early return also skips the certificate renewal check for this tick.
@@ -282,7 +282,7 @@ namespace RumpusControl
 
                 // Deleting the file once it is read means each advisory is shown only once. An
                 // empty file is left in place and skipped on every tick.
-                File.Delete("C:\\Rumpus\\Advisory.txt");
+                File.Delete(Application.StartupPath + "\\Advisory.txt");
 
                 // The advisory file holds a one-digit help code, then text after the first '-'.
                 // For "2-Address blocked", advisoryHelpNote becomes 2 and the label shows "Address
@@ -332,7 +332,7 @@ namespace RumpusControl
             string confDir = Application.StartupPath + "\\Config\\";
             string rumpusCfgName = confDir + "Rumpus.conf";
             string userCfgName = confDir + "Rumpus.users";
-            string domainName = confDir + "Default.Domain";
+            string domainName = confDir + "Default.domain";
 
             if ((!File.Exists(rumpusCfgName)) && (!File.Exists(userCfgName)))
             {
@@ -349,7 +349,7 @@ namespace RumpusControl
                 // or not the file appeared.
                 while (processing == false && couter < 10)
                 {
-                    if (File.Exists("C:\\Rumpus\\Config\\Rumpus.pid"))
+                    if (File.Exists(Application.StartupPath + "\\Config\\Rumpus.pid"))
                     {
                         processing = true;
                     }
@@ -381,7 +381,7 @@ namespace RumpusControl
             // on first run.
             if (!File.Exists(domainName))
             {
-                System.IO.File.Copy("C:\\Rumpus\\ApplicationFiles\\Default.Domain", domainName);
+                System.IO.File.Copy(Application.StartupPath + "\\ApplicationFiles\\Default.Domain", domainName);
             }
 
         }

@@ -52,7 +52,7 @@ namespace RumpusControl
 
             // The existence of the pid file is the only test for whether the service is running;
             // the file's contents are never read.
-            if (File.Exists(@"C:\Rumpus\Config\Rumpus.pid"))
+            if (File.Exists(Application.StartupPath + @"\Config\Rumpus.pid"))
             {
                 string webPort = this.GetWebPort();
                 labelRumpusStatus.Text = "The Rumpus Web File Manager has been enabled.\n\nWeb browsers (including Safari, Firefox, Chrome, and Internet Explorer) on this network can connect directly at the URL shown below";
@@ -180,8 +180,8 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Reads Rumpus.conf from the Config folder under the startup path, while the pid check
-        /// above uses a fixed C:\Rumpus path. The last line containing "WebServerPort" wins; a line
+        /// Reads Rumpus.conf from the Config folder under the startup path, as the pid check
+        /// above does. The last line containing "WebServerPort" wins; a line
         /// with no space throws IndexOutOfRangeException, and if no line matches an empty string is
         /// returned.
         /// </summary>

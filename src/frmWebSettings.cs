@@ -5,6 +5,36 @@ namespace RumpusControl
     public partial class frmWebSettings : System.Windows.Forms.Form
     {
         /// <summary>
+        /// One keyboard event for SendInput.
+        /// </summary>
+        public struct KEYBOARD_INPUT
+        {
+            public uint type;
+            public ushort vk;
+            public ushort scanCode;
+            public uint flags;
+            public uint time;
+            public IntPtr extrainfo;
+        }
+
+        /// <summary>
+        /// The nCmdShow values that ShowWindow takes.
+        /// </summary>
+        public enum WindowShowStyle : uint
+        {
+            Hide = 0,
+            ShowNormal = 1,
+            ShowMinimized = 2,
+            ShowMaximized = 3,
+            ShowNoActivate = 4,
+            Show = 5,
+            Minimize = 6,
+            ShowMinNoActivate = 7,
+            ShowNA = 8,
+            Restore = 9
+        }
+
+        /// <summary>
         /// Windows can refuse to change the foreground window and return false, so a true result is
         /// the only sign that focus actually moved.
         /// </summary>

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace RumpusControl
+{
+    // PLACEHOLDER: this window is still to be written.
+    public class frmConsole : Form
+    {
+    }
+}

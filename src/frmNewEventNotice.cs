@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace RumpusControl
+{
+    // PLACEHOLDER: this window is still to be written.
+    public class frmNewEventNotice : Form
+    {
+        public bool isCancel = true;
+        public string newNoticeName = "";
+    }
+}
