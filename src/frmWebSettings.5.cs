@@ -82,18 +82,6 @@ namespace RumpusControl
         {
         }
 
-        private void buttonColorWizard_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonConfigBasket_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonCookieMessages_Click(object sender, EventArgs e)
-        {
-        }
-
         private void buttonDialogBodyBack_Click(object sender, EventArgs e)
         {
         }
@@ -107,14 +95,6 @@ namespace RumpusControl
         }
 
         private void buttonDialogHeaderText_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonFilePickupOptions_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonFileUploadMessage_Click(object sender, EventArgs e)
         {
         }
 
@@ -142,10 +122,6 @@ namespace RumpusControl
         {
         }
 
-        private void buttonOK_Click(object sender, EventArgs e)
-        {
-        }
-
         private void buttonProgressBackground_Click(object sender, EventArgs e)
         {
         }
@@ -159,10 +135,6 @@ namespace RumpusControl
         }
 
         private void buttonProgressText_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonSave_Click(object sender, EventArgs e)
         {
         }
 
@@ -322,10 +294,6 @@ namespace RumpusControl
         {
         }
 
-        private void frmWebSettings_Shown(object sender, EventArgs e)
-        {
-        }
-
         private void pbAdd_Click(object sender, EventArgs e)
         {
         }
@@ -343,22 +311,6 @@ namespace RumpusControl
         }
 
         private void pbDown_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pbDropShipEmail_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pbDropShipExp_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pbFileRequestEmail_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pbGenThumbTest_Click(object sender, EventArgs e)
         {
         }
 
@@ -383,18 +335,6 @@ namespace RumpusControl
         }
 
         private void pbOpenLogoDir_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pbReloadTemplates_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pbResetTemplates_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void pbSetupAsst_Click(object sender, EventArgs e)
         {
         }
 
@@ -455,14 +395,6 @@ namespace RumpusControl
         }
 
         private void rbHeaderRightUserAcct_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void tabFileActions_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tabGuests_Click(object sender, EventArgs e)
         {
         }
 
@@ -566,10 +498,6 @@ namespace RumpusControl
         {
         }
 
-        private void textFileRequestDaysValid_TextChanged(object sender, EventArgs e)
-        {
-        }
-
         private void textHeaderBack1_TextChanged(object sender, EventArgs e)
         {
         }
@@ -579,10 +507,6 @@ namespace RumpusControl
         }
 
         private void textHeaderText_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void textLoginLogo_TextChanged(object sender, EventArgs e)
         {
         }
 
@@ -619,10 +543,6 @@ namespace RumpusControl
         }
 
         private void textThumbnailHighlightColor_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void txtFileUploadAmt_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
