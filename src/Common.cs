@@ -290,17 +290,111 @@ namespace RumpusControl
                     Let's Encrypt
         ----------------------------------------------------------------------*/
 
+        /// <summary>
+        /// Appends a timestamped line to Logs\LetsEncrypt.log of the install folder. Never throws.
+        /// </summary>
         public void LE_Log(string message, int level)
         {
+            try
+            {
+                Directory.CreateDirectory(Application.StartupPath + "\\Logs");
+                File.AppendAllText(Application.StartupPath + "\\Logs\\LetsEncrypt.log",
+                    DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " [" + level + "] " + message + Environment.NewLine);
+            }
+            catch (Exception)
+            {
+            }
         }
 
+        /// <summary>
+        /// The expiry (local time) of the issued certificate, LetsEncrypt\&lt;LE_DomainName&gt;\cert.pem;
+        /// DateTime.MinValue when there is none.
+        /// </summary>
         public DateTime getCertExpireDate()
         {
-            return DateTime.MinValue;
+            try
+            {
+                string certFile = Application.StartupPath + "\\LetsEncrypt\\" + Properties.Settings.Default.LE_DomainName + "\\cert.pem";
+                if (String.IsNullOrEmpty(Properties.Settings.Default.LE_DomainName) || !File.Exists(certFile))
+                    return DateTime.MinValue;
+                return new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(File.ReadAllBytes(certFile)).NotAfter.ToLocalTime();
+            }
+            catch (Exception)
+            {
+                return DateTime.MinValue;
+            }
         }
 
+        /// <summary>
+        /// Run by the main window's timer. When the issued certificate expires within a day or has
+        /// expired (frmLetsEncrypt.LE_AutoRenewMessage), orders a new one as Issue Certificate does
+        /// (same account key, running server and web port 80), installs it as Config\Rumpus.cert and
+        /// Rumpus.key as Install Certificate does, and sets bRenewCert. Otherwise returns at once.
+        /// Never throws.
+        /// </summary>
         public void LE_AutoRenew()
         {
+            bRenewCert = false;
+            string domain = "";
+            try
+            {
+                domain = Properties.Settings.Default.LE_DomainName;
+                DateTime expireDate = getCertExpireDate();
+                if (expireDate == DateTime.MinValue || (expireDate - DateTime.Now).Days > 1)
+                    return;
+                string confDir = Application.StartupPath + "\\LetsEncrypt";
+                string keyFile = confDir + "\\Private\\key.pem";
+                int webPort;
+                int.TryParse(getConfigStringValue("WebServerPort"), out webPort);
+                if (!File.Exists(keyFile) || !File.Exists(configDir() + "Rumpus.pid") || webPort != 80)
+                {
+                    LE_Log("Unable to renew Let's Encrypt certificate for " + domain + " error: the account key, the running server or web port 80 is missing", 0);
+                    return;
+                }
+
+                Certes.IKey key = Certes.KeyFactory.FromPem(File.ReadAllText(keyFile));
+                Certes.AcmeContext acme = new Certes.AcmeContext(Certes.Acme.WellKnownServers.LetsEncryptV2, key);
+                Certes.Acme.IOrderContext order = acme.NewOrder(new[] { domain }).GetAwaiter().GetResult();
+                Certes.Acme.IAuthorizationContext authz = System.Linq.Enumerable.First(order.Authorizations().GetAwaiter().GetResult());
+                Certes.Acme.IChallengeContext httpChallenge = authz.Http().GetAwaiter().GetResult();
+                Directory.CreateDirectory(Application.StartupPath + "\\well-known\\acme-challenge");
+                File.WriteAllText(Application.StartupPath + "\\well-known\\acme-challenge\\" + httpChallenge.Token, httpChallenge.KeyAuthz);
+
+                Certes.Acme.Resource.Challenge challengeResult = httpChallenge.Validate().GetAwaiter().GetResult();
+                System.Diagnostics.Stopwatch deadline = System.Diagnostics.Stopwatch.StartNew();
+                while (challengeResult.Status == Certes.Acme.Resource.ChallengeStatus.Pending && deadline.Elapsed < TimeSpan.FromSeconds(90))
+                    challengeResult = httpChallenge.Resource().GetAwaiter().GetResult();
+                if (challengeResult.Status != Certes.Acme.Resource.ChallengeStatus.Valid)
+                {
+                    LE_Log("Unable to renew Let's Encrypt certificate for " + domain + " error: " + challengeResult.ToString(), 0);
+                    return;
+                }
+
+                Certes.IKey privateKey = Certes.KeyFactory.NewKey(Certes.KeyAlgorithm.ES256);
+                Certes.Acme.CertificateChain certChain = order.Generate(new Certes.CsrInfo() {
+                    CountryName = "CA",
+                    State = "St",
+                    Locality = "Loc",
+                    Organization = "Org",
+                    OrganizationUnit = "Unit",
+                    CommonName = domain,
+                }, privateKey).GetAwaiter().GetResult();
+                string certFile = confDir + "\\" + domain + "\\cert.pem";
+                string certKEY = confDir + "\\" + domain + "\\key.pem";
+                File.WriteAllText(certFile, certChain.ToPem());
+                File.WriteAllText(certKEY, privateKey.ToPem());
+                File.Copy(certFile, configDir() + "Rumpus.cert", true);
+                File.Copy(certKEY, configDir() + "Rumpus.key", true);
+                LE_Log("Let's Encrypt cert renewed and installed for " + Properties.Settings.Default.LE_EmailAddress, 0);
+
+                Properties.Settings.Default.LE_LastGenerated = DateTime.Now;
+                Properties.Settings.Default.Save();
+                bRenewCert = true;
+            }
+            catch (Exception ex)
+            {
+                LE_Log("Unable to renew Let's Encrypt certificate for " + domain + " error: " + ex.ToString(), 0);
+            }
         }
     }
 }

@@ -112,6 +112,7 @@ namespace RumpusControl
             indx = rand.Next(passwordLength);
             shuffled[indx] = lowercaseChar[rand.Next(lowercaseChar.Length)];
 
+            indx += 1;
             if (indx >= passwordLength)
             {
                 indx -= passwordLength;

@@ -426,14 +426,14 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Stores the command as type "2", flag "N", then the text. Line breaks become "\n", which
-        /// the loader turns back into Environment.NewLine.
+        /// Stores the command as type "2", flag "N", then the text. Every line break becomes "\n" (a
+        /// CR would end the stored record), which the loader turns back into Environment.NewLine.
         /// </summary>
         private void buttonSaveBatchfile_Click(object sender, EventArgs e)
         {
             string n = lbNotices.GetItemText(lbNotices.SelectedItem);
             string o = textBatchFile.Text;
-            o = o.Replace(Environment.NewLine, "\n");
+            o = o.Replace("\r\n", "\n").Replace('\r', '\n');
             string nc = "2" + "\t" + "N" + "\t" + o;
             Common c = new Common();
             c.updateEventNotice(nc, n);
@@ -451,7 +451,7 @@ namespace RumpusControl
 
             string s = "5" + "\t";
             string o = textDataFileFormat.Text;
-            o = o.Replace(Environment.NewLine, "\n");
+            o = o.Replace("\r\n", "\n").Replace('\r', '\n');
 
             if (rbDataFileUploadFolder.Checked)
             {
@@ -657,7 +657,7 @@ namespace RumpusControl
 
             // The reply buffer is 1024. A reply containing "-7007" counts as success. Any other
             // non-empty reply is read as caption and message separated by a tab, and a reply
-            // without a tab would make errValues[1] throw. A non-zero result shows nothing.
+            // without a tab would make errValues[1] throw. A non-zero result means no server answered.
             Int32 result = c.RCTL_Command(cmdString, ref sReturn, 1024);
             if (result == 0)
             {
@@ -680,6 +680,9 @@ namespace RumpusControl
                     MessageBox.Show(m, cp, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
             }
+            else
+                MessageBox.Show("The server did not answer. Please start the server before testing the notice.",
+                    "Event Notice Test", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         }
         private void label5_Click(object sender, EventArgs e)
         {

@@ -325,10 +325,8 @@ namespace RumpusControl
 
                 string status = result.Status.ToString();
                 string contact = "";
-                // Contact[0] assumes at least one contact entry; an account created with no e-mail
-                // may return an empty or null list, which throws and is reported through the catch
-                // as a failed verification.
-                if (String.IsNullOrEmpty(result.Contact[0])) {
+                // An account created with no e-mail has no contact entry.
+                if (result.Contact == null || result.Contact.Count == 0 || String.IsNullOrEmpty(result.Contact[0])) {
                     contact = "None";
                 } else {
                     contact = result.Contact[0];

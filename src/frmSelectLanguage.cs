@@ -23,7 +23,7 @@ namespace RumpusControl
 		private void frmSelectLanguage_Load(object sender, EventArgs e)
 		{
             // The list is sorted by language name, so stored ids are not in index order. For
-            // example, id "10" selects index 9, and btnSetLanguage_Click maps 9 back to "10". Keep
+            // example, id "7" selects index 9, and btnSetLanguage_Click maps 9 back to "7". Keep
             // the two switches inverse. An unknown id shows English.
             switch(getSelectedLanguage())
 			{
@@ -55,16 +55,16 @@ namespace RumpusControl
 					this.cboLanguage.SelectedIndex = 8;
 					break;
 				case "7":
-					this.cboLanguage.SelectedIndex = 10;
+					this.cboLanguage.SelectedIndex = 9;
 					break;
 				case "8":
-					this.cboLanguage.SelectedIndex = 11;
+					this.cboLanguage.SelectedIndex = 10;
 					break;
 				case "9":
-					this.cboLanguage.SelectedIndex = 12;
+					this.cboLanguage.SelectedIndex = 11;
 					break;
 				case "10":
-					this.cboLanguage.SelectedIndex = 9;
+					this.cboLanguage.SelectedIndex = 12;
 					break;
 				default:
 					this.cboLanguage.SelectedIndex = 4;
@@ -227,22 +227,22 @@ namespace RumpusControl
                 case 9:
                     wfmPhrasesTxt = "WFMPhrases.it.txt";
                     messagesTxt = "Messages.it.txt";
-                    id = "10";
+                    id = "7";
                     break;
                 case 10:
                     wfmPhrasesTxt = "WFMPhrases.no.txt";
                     messagesTxt = "Messages.no.txt";
-                    id = "7";
+                    id = "8";
                     break;
                 case 11:
                     wfmPhrasesTxt = "WFMPhrases.sp.txt";
                     messagesTxt = "Messages.sp.txt";
-                    id = "8";
+                    id = "9";
                     break;
                 case 12:
                     wfmPhrasesTxt = "WFMPhrases.se.txt";
                     messagesTxt = "Messages.se.txt";
-                    id = "9";
+                    id = "10";
                     break;
                 default: // default to English
                     wfmPhrasesTxt = "WFMPhrases.en.txt";

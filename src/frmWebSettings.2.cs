@@ -736,6 +736,15 @@ namespace RumpusControl
                 case 13:
                     break;
             }
+            setActionButtons(domain);
+        }
+
+        /// <summary>
+        /// Builds the file and folder action buttons from the domain's action arrays. The caller
+        /// removes the old buttons first, because this only adds.
+        /// </summary>
+        private void setActionButtons(VirtualDomains.DomainRec domain)
+        {
             // File Actions
             int top, top2, s;
             top = 20;
@@ -788,6 +797,7 @@ namespace RumpusControl
             }
             chkFileMenu.Checked = true;
             chkFolderMenu.Checked = false;
+            setToolbarButtons(domain);
         }
         /// <summary>
         /// Refills the three address-list choices with "None" at index 0, followed by one entry for

@@ -137,7 +137,7 @@ namespace RumpusControl
                 //Loads the defaults, then the saved domain so its basket settings are kept
                 vd = virtDomain.VD_SetDefault(false);
 
-                string fileName = execpathconfig + cboDomains.Text + ".domain";
+                string fileName = execpathconfig + lastSelectedDomain + ".domain";
                 string fileContents = File.ReadAllText(fileName);
                 // The stored domain file is a bare list of elements, so it is wrapped in one root
                 // element to make it a single XML document.
@@ -184,8 +184,8 @@ namespace RumpusControl
 
             //Clears any settings in the new structure and defaults variables
             currSettings = virtDomain.VD_SetDefault(false);
-            // The record is saved under lastSelectedDomain, not under the combo text used above to
-            // read basket flags. The two can differ while the selection is changing.
+            // The record is saved under lastSelectedDomain, the domain the form shows, which is
+            // also the one the basket flags above come from; the combo may already show the next.
             currSettings.domainName = lastSelectedDomain;
 
             // The Default domain uses the templates root itself. Every other domain gets its own

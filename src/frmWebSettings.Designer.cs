@@ -180,7 +180,7 @@ namespace RumpusControl {
             this.pbBackgroundGradColor1.TabIndex = 23;
             this.pbBackgroundGradColor1.TabStop = false;
             this.pbBackgroundGradColor1.Visible = false;
-            this.pbBackgroundGradColor1.Click += new System.EventHandler(this.buttonWorkspaceGradColor1_Click);
+            this.pbBackgroundGradColor1.Click += new System.EventHandler(this.buttonBackgroundGradColor1_Click);
             // 
             // cboBackgroundGradStyle
             // 
