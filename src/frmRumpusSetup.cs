@@ -104,8 +104,8 @@ namespace RumpusControl
             c.updateConfigFile("WFMTemplatesFolder", "\"" + textTemplatesFolder.Text.Trim() + "\"");
             c.updateConfigFile("DebugLevel", cboDebug.Text);
 
-            // The administrator's account: name, password and the permit-login flag.
-            File.WriteAllText(Application.StartupPath + "\\Config\\Rumpus.users", adminName + "\t" + textAdminPassword.Text + "\tYES" + Environment.NewLine);
+            // The administrator's account: name, password, permit-login flag; CR line end as User Accounts writes.
+            File.WriteAllText(Application.StartupPath + "\\Config\\Rumpus.users", adminName + "\t" + textAdminPassword.Text + "\tYES\r");
 
             Directory.CreateDirectory(textLogDirectory.Text.Trim());
             Directory.CreateDirectory(textTemplatesFolder.Text.Trim());

@@ -412,7 +412,7 @@ namespace RumpusControl
                 if (cboFRUploadCenterForm.Text == "None")
                     { currSettings.frUploadCenter = ""; }
                 else { currSettings.frUploadCenter = cboFRUploadCenterForm.Text; }
-                if (cboFRUploadedNotice.Text == "")
+                if (cboFRUploadedNotice.Text == "None")
                     { currSettings.frNotice = ""; }
                 else { currSettings.frNotice = cboFRUploadedNotice.Text; }
                 // An empty field is saved as 0 days instead of throwing. Any other text that is

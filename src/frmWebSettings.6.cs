@@ -34,10 +34,7 @@ namespace RumpusControl
                 cboFRUploadCenterForm.Items.Add(form);
 
             if (cboDomains.Text != "")
-            {
-                lastSelectedDomain = cboDomains.Text;
-                setDomainSettings(readDomain(lastSelectedDomain));
-            }
+                loadDomain(cboDomains.Text);
             initialLoad = false;
         }
 
@@ -58,6 +55,16 @@ namespace RumpusControl
             if (cboDomains.SelectedIndex < 0 && cboDomains.Items.Count > 0)
                 cboDomains.SelectedIndex = 0;
             bSwitchingDomain = false;
+        }
+
+        /// <summary>
+        /// Shows the domain's settings in place of the current ones.
+        /// </summary>
+        private void loadDomain(string name)
+        {
+            lastSelectedDomain = name;
+            clearActionButtons();
+            setDomainSettings(readDomain(name));
         }
 
         private VirtualDomains.DomainRec readDomain(string name)
@@ -82,10 +89,8 @@ namespace RumpusControl
                 saveDomainSettings();
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
-                if (!(ex is FormatException || ex is OverflowException))
-                    throw;
                 MessageBox.Show("Please enter whole numbers in the number fields.", "Invalid Number", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return false;
             }
@@ -105,18 +110,14 @@ namespace RumpusControl
             bSwitchingDomain = true;
             // saveDomainSettings saves under lastSelectedDomain, the domain being left.
             if (saveDomain())
-            {
-                lastSelectedDomain = cboDomains.Text;
-                clearActionButtons();
-                setDomainSettings(readDomain(lastSelectedDomain));
-            }
+                loadDomain(cboDomains.Text);
             else
                 cboDomains.SelectedIndex = cboDomains.FindStringExact(lastSelectedDomain);
             bSwitchingDomain = false;
         }
 
         /// <summary>
-        /// Removes every action button; setDomainSettings only adds them.
+        /// Removes every action button; setActionButtons only adds them.
         /// </summary>
         private void clearActionButtons()
         {
@@ -155,6 +156,9 @@ namespace RumpusControl
             frmSaveDomain newDomain = new frmSaveDomain();
             newDomain.ShowDialog();
             fillDomainList();
+            // The list selects the first domain when the one shown is gone.
+            if (cboDomains.Text != lastSelectedDomain && cboDomains.Text != "")
+                loadDomain(cboDomains.Text);
         }
 
         /*======================================================================

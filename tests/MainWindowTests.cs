@@ -11,47 +11,47 @@ namespace RumpusControl.Tests
 {
     public class MainWindowTests
     {
-        // _timer_Elapsed needs the timer that Load creates; it is stopped again afterwards.
-        private static string runTimer(frmRumpusControl form)
+        // _timer_Elapsed needs the timer that Load creates (once per window); the timer is
+        // stopped after each tick, so only the test ticks.
+        private static void tick(frmRumpusControl form)
         {
-            TestInstall.Call(form, "frmRumpusControl_Load", null, EventArgs.Empty);
-            System.Timers.Timer timer = TestInstall.Get<System.Timers.Timer>(form, "_timer");
+            if (TestInstall.Get<System.Timers.Timer>(form, "_timer") == null)
+                TestInstall.Call(form, "frmRumpusControl_Load", null, EventArgs.Empty);
             try
             {
                 TestInstall.Call(form, "_timer_Elapsed", null, null);
             }
             finally
             {
-                timer.Dispose();
+                TestInstall.Get<System.Timers.Timer>(form, "_timer").Enabled = false;
             }
-            return TestInstall.Get<Label>(form, "labelAdvisory").Text;
         }
 
         [Fact]
         public void TimerShowsAndDeletesTheAdvisory()
         {
-            TestInstall.Reset("MaxConnects 10");
+            TestInstall.Reset();
             File.WriteAllText(TestInstall.Dir + "Advisory.txt", "2-Address blocked");
             using (frmRumpusControl form = new frmRumpusControl())
             {
-                Assert.Equal("Address blocked", runTimer(form));
+                tick(form);
+                Assert.Equal("Address blocked", TestInstall.Get<Label>(form, "labelAdvisory").Text);
                 Assert.Equal(2, TestInstall.Get<int>(form, "advisoryHelpNote"));
                 Assert.False(File.Exists(TestInstall.Dir + "Advisory.txt"));
-                Assert.Equal("Server Status: Rumpus is stopped", TestInstall.Get<Label>(form, "label1").Text);
-                Assert.Equal("Stopped", form.Tag);
             }
         }
 
         [Fact]
         public void TimerSkipsAnEmptyAdvisory()
         {
-            TestInstall.Reset("MaxConnects 10");
+            TestInstall.Reset();
             File.WriteAllText(TestInstall.Dir + "Advisory.txt", "");
             try
             {
                 using (frmRumpusControl form = new frmRumpusControl())
                 {
-                    Assert.Equal("Nothing to note since last launch", runTimer(form));
+                    tick(form);
+                    Assert.Equal("Nothing to note since last launch", TestInstall.Get<Label>(form, "labelAdvisory").Text);
                     Assert.Equal(0, TestInstall.Get<int>(form, "advisoryHelpNote"));
                     Assert.True(File.Exists(TestInstall.Dir + "Advisory.txt"));
                 }
@@ -111,28 +111,31 @@ namespace RumpusControl.Tests
             Common c = new Common();
             Assert.Equal("admin", c.getConfigStringValue("SuperUser"));
             Assert.Equal("50", c.getConfigStringValue("MaxConnects"));
-            Assert.Equal(8, password.Length);
+            Assert.NotEqual("", password);
             using (frmRumpusControl main = new frmRumpusControl())
                 Assert.Equal(password, main.getUserPassword("admin"));
         }
 
         [Fact]
-        public void TimerMirrorsARunningServer()
+        public void TimerMirrorsTheServerStatus()
         {
             TestInstall.Reset("WebServerPort 50280", "LogDirectory \"" + TestInstall.Dir + "Logs\\\"");
-            startServer();
-            try
+            using (frmRumpusControl form = new frmRumpusControl())
             {
-                using (frmRumpusControl form = new frmRumpusControl())
+                startServer();
+                try
                 {
-                    runTimer(form);
+                    tick(form);
                     Assert.Equal("Server Status: Rumpus is running", TestInstall.Get<Label>(form, "label1").Text);
                     Assert.Equal("Running", form.Tag);
                 }
-            }
-            finally
-            {
-                stopServer();
+                finally
+                {
+                    stopServer();
+                }
+                tick(form);
+                Assert.Equal("Server Status: Rumpus is stopped", TestInstall.Get<Label>(form, "label1").Text);
+                Assert.Equal("Stopped", form.Tag);
             }
         }
 

@@ -21,8 +21,11 @@ namespace RumpusControl.Tests
         {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
             t.Interval = 200;
+            int ticks = 0;
             t.Tick += (s, e) =>
             {
+                if (++ticks > 100)
+                    t.Stop();
                 foreach (Form f in new ArrayList(Application.OpenForms))
                 {
                     if (match(f) && f.Visible)
@@ -238,6 +241,22 @@ namespace RumpusControl.Tests
             Common c = new Common();
             Assert.Equal("Security", c.getConfigStringValue("AdminNoticeClientBlocked"));
             Assert.Contains("AdminNoticeLowDiskSpace \"\"", File.ReadAllLines(TestInstall.Config + "Rumpus.conf"));
+        }
+
+        [Fact]
+        public void TestEmailWithoutServerSaysSo()
+        {
+            TestInstall.Reset();
+            AddNotice("Upload Mail", 0);
+            frmEventNotices f = Open("Upload Mail");
+            Ctl<TextBox>(f, "textMailServer").Text = "127.0.0.1";
+            Ctl<TextBox>(f, "textMailTo").Text = "admin@example.com";
+            Ctl<TextBox>(f, "textMailFrom").Text = "server@example.com";
+            string shown = null;
+            WhenOpen(IsMessageBox, o => { shown = o.Text; o.Close(); });
+            TestInstall.Call(f, "buttonTestEmailNotice_Click", null, EventArgs.Empty);
+            f.Close();
+            Assert.Equal("Event Notice Test", shown);
         }
 
         /// <summary>

@@ -102,6 +102,7 @@ namespace RumpusControl.Tests
                 Assert.Equal("#123456", saved.layoutListingBGColor);
                 Assert.True(saved.WFMEnableFileMoves);
                 Assert.Equal("Download File", saved.fileActionLabel[0]);
+                Assert.Equal("", saved.frNotice);
             }
             finally
             {
@@ -154,6 +155,33 @@ namespace RumpusControl.Tests
                 Assert.Equal(3, saved.dsExpMin);
                 Assert.Equal(1000, saved.dsExpMax);
                 Assert.Equal(14, saved.dsExpDef);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void FilePickupOptionsAreTakenBackAndSaved()
+        {
+            Setup();
+            Directory.CreateDirectory(TestInstall.Config + "Forms");
+            File.WriteAllText(TestInstall.Config + "Forms/Intake.html", "<form></form>");
+            frmWebSettings form = Open();
+            try
+            {
+                WhenOpen<frmFilePickupOptions>(d =>
+                {
+                    TestInstall.Get<CheckBox>(d, "cbRequirePasswords").Checked = true;
+                    TestInstall.Get<ComboBox>(d, "cboUploadCenterForm").SelectedItem = "Intake";
+                    TestInstall.Call(d, "buttonOK_Click", null, EventArgs.Empty);
+                });
+                TestInstall.Call(form, "buttonFilePickupOptions_Click", null, EventArgs.Empty);
+                TestInstall.Call(form, "buttonSave_Click", null, EventArgs.Empty);
+                VirtualDomains.DomainRec saved = Read("Default");
+                Assert.True(saved.dsRequirePasswords);
+                Assert.Equal("Intake", saved.dsUploadCenterForm);
             }
             finally
             {
