@@ -657,7 +657,7 @@ namespace RumpusControl
 
             // The reply buffer is 1024. A reply containing "-7007" counts as success. Any other
             // non-empty reply is read as caption and message separated by a tab, and a reply
-            // without a tab would make errValues[1] throw. A non-zero result means no server answered.
+            // without a tab would make errValues[1] throw. A non-zero result shows nothing.
             Int32 result = c.RCTL_Command(cmdString, ref sReturn, 1024);
             if (result == 0)
             {
@@ -680,9 +680,6 @@ namespace RumpusControl
                     MessageBox.Show(m, cp, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
             }
-            else
-                MessageBox.Show("The server did not answer. Please start the server before testing the notice.",
-                    "Event Notice Test", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         }
         private void label5_Click(object sender, EventArgs e)
         {

@@ -34,11 +34,6 @@ namespace RumpusControl
 
             string applicationFilesFolder = Application.StartupPath + "\\ApplicationFiles\\";
             string configFolder = Application.StartupPath + "\\Config\\";
-			if (File.Exists(configFolder + this.textDomain.Text + ".domain"))
-			{
-				MessageBox.Show("A domain with this name already exists", "Domain Exists", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-				return;
-			}
 			string rumpusConfFile = configFolder + "Rumpus.conf";
 			StringBuilder content = new StringBuilder();
 			string templatesFolder = "";

@@ -549,8 +549,6 @@ namespace RumpusControl
                     pbDropShipExp.Enabled = true;
                     break;
             }
-            // The limits button stays off while drop shipping is off.
-            pbDropShipExp.Enabled = pbDropShipExp.Enabled && cbEnableDropShipping.Checked;
 
             cboFRUrls.SelectedIndex = domain.frReuseURLs;
 			if (domain.frUploadCenter == "") {

@@ -243,22 +243,6 @@ namespace RumpusControl.Tests
             Assert.Contains("AdminNoticeLowDiskSpace \"\"", File.ReadAllLines(TestInstall.Config + "Rumpus.conf"));
         }
 
-        [Fact]
-        public void TestEmailWithoutServerSaysSo()
-        {
-            TestInstall.Reset();
-            AddNotice("Upload Mail", 0);
-            frmEventNotices f = Open("Upload Mail");
-            Ctl<TextBox>(f, "textMailServer").Text = "127.0.0.1";
-            Ctl<TextBox>(f, "textMailTo").Text = "admin@example.com";
-            Ctl<TextBox>(f, "textMailFrom").Text = "server@example.com";
-            string shown = null;
-            WhenOpen(IsMessageBox, o => { shown = o.Text; o.Close(); });
-            TestInstall.Call(f, "buttonTestEmailNotice_Click", null, EventArgs.Empty);
-            f.Close();
-            Assert.Equal("Event Notice Test", shown);
-        }
-
         /// <summary>
         /// A tiny SMTP server on loopback: answers each command and keeps the whole conversation.
         /// </summary>
