@@ -1,3 +1,4 @@
+// Stand-in for the ACME client library (Certes) and the certificate authority it reaches; see README, "Stand-ins".
 using System.Collections.Generic;
 using System.Linq;
 using Org.BouncyCastle.Asn1;
