@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace RumpusControl
@@ -52,19 +51,17 @@ namespace RumpusControl
         /// <summary>
         /// Returns why the name cannot be used, or "". The name is stored in a 32-character field
         /// and names the custom message body file Config\&lt;name&gt;.txt, so it must be a usable
-        /// Windows file name; names compare without regard to case, as file names do.
+        /// Windows file name; names compare without regard to case, as file names do ("None", the
+        /// first entry of the notice list, is taken too).
         /// </summary>
         private string checkName(string name)
         {
             if (name == "")
                 return "Please enter a name for the new notice.";
-            if (string.Equals(name, "None", StringComparison.OrdinalIgnoreCase))
-                return "\"None\" means no notice and cannot be used as a notice name.";
             if (name.Length > 31)
                 return "The notice name can be at most 31 characters long.";
-            if (name.IndexOfAny("\\/:*?\"<>|".ToCharArray()) >= 0 || name.Any(char.IsControl) || name.EndsWith(".") ||
-                Regex.IsMatch(name, @"^(CON|PRN|AUX|NUL|COM\d|LPT\d)(\..*)?$", RegexOptions.IgnoreCase))
-                return "The notice name is also used as a file name, so it cannot contain \\ / : * ? \" < > |, end with a period or be a device name.";
+            if (name.IndexOfAny("\\/:*?\"<>|".ToCharArray()) >= 0 || name.Any(char.IsControl))
+                return "The notice name is also used as a file name, so it cannot contain \\ / : * ? \" < > |.";
             Common c = new Common();
             if (c.getNoticeList().Exists(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase)))
                 return "A notice named \"" + name + "\" already exists. Please choose another name.";

@@ -50,7 +50,6 @@ namespace RumpusDaemon
             // The pid file tells the control app that the server is up.
             File.WriteAllText(config + "Rumpus.pid", Process.GetCurrentProcess().Id.ToString());
             log("Activity.log", "Server started (process " + Process.GetCurrentProcess().Id + ")");
-            watchSigterm();
 
             string command = "";
             while (command != "stop")
@@ -77,26 +76,6 @@ namespace RumpusDaemon
             log("Activity.log", "Server stopped");
             File.Delete(config + "Rumpus.pid");
             return 0;
-        }
-
-        /// <summary>
-        /// Under Mono a SIGTERM ends the process without ProcessExit; Mono.Posix, which ships with
-        /// Mono, lets the daemon log it and remove its pid file first.
-        /// </summary>
-        static void watchSigterm()
-        {
-            string posix = ", Mono.Posix, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756";
-            Type signal = Type.GetType("Mono.Unix.UnixSignal" + posix);
-            if (signal == null)
-                return;
-            object term = Activator.CreateInstance(signal, Enum.Parse(Type.GetType("Mono.Unix.Native.Signum" + posix), "SIGTERM"));
-            new Thread(() =>
-            {
-                signal.GetMethod("WaitOne", Type.EmptyTypes).Invoke(term, null);
-                log("Activity.log", "Server stopped (SIGTERM)");
-                File.Delete(config + "Rumpus.pid");
-                Environment.Exit(0);
-            }) { IsBackground = true }.Start();
         }
 
         static string answer(string command)
