@@ -85,6 +85,7 @@ namespace RumpusControl
         {
             frmAdminNotices ad = new frmAdminNotices();
             ad.ShowDialog();
+            ad.Dispose();
         }
         /// <summary>
         /// Folder triggers run an existing notice, so the dialog only opens once at least one
@@ -100,6 +101,7 @@ namespace RumpusControl
             }
             frmFolderTriggers fA = new frmFolderTriggers();
             fA.ShowDialog();
+            fA.Dispose();
         }
         #endregion
         #region New Notice Creation
@@ -114,6 +116,7 @@ namespace RumpusControl
             Common c = new Common();
 
             newNotice.ShowDialog();
+            newNotice.Dispose();
             if (newNotice.isCancel)
             {
                 return;
@@ -570,6 +573,7 @@ namespace RumpusControl
             frmCustomMessageBody frm = new frmCustomMessageBody();
             frm.noticeName = lbNotices.GetItemText(lbNotices.SelectedItem);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>

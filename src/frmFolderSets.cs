@@ -98,11 +98,13 @@ namespace RumpusControl
         /// </summary>
         private string askPath(string currentPath)
         {
-            frmEditFolderPath pathDialog = new frmEditFolderPath();
-            pathDialog.currentFolderPath = currentPath;
-            pathDialog.ShowDialog();
-            if (pathDialog.bCancel || String.IsNullOrEmpty(pathDialog.newFolderPath)) { return null; }
-            return pathDialog.newFolderPath;
+            using (frmEditFolderPath pathDialog = new frmEditFolderPath())
+            {
+                pathDialog.currentFolderPath = currentPath;
+                pathDialog.ShowDialog();
+                if (pathDialog.bCancel || String.IsNullOrEmpty(pathDialog.newFolderPath)) { return null; }
+                return pathDialog.newFolderPath;
+            }
         }
 
         /// <summary>

@@ -338,6 +338,7 @@ namespace RumpusControl
             {
                 frmRumpusSetup twizardform = new frmRumpusSetup();
                 twizardform.ShowDialog();
+                twizardform.Dispose();
                 // The server is started right after the wizard closes, using the same path as the
                 // Start button.
                 buttonStart_Click(sender, e);
@@ -363,6 +364,7 @@ namespace RumpusControl
                 }
                 frmRumpusInfo Rumpusinfodlog = new frmRumpusInfo();
                 Rumpusinfodlog.ShowDialog();
+                Rumpusinfodlog.Dispose();
             }
             else
             {
@@ -374,6 +376,7 @@ namespace RumpusControl
                 {
                     frmDemo demo = new frmDemo();
                     demo.ShowDialog();
+                    demo.Dispose();
                 }
             }
 
@@ -576,6 +579,7 @@ namespace RumpusControl
                 labelStartServer.Text = "Stop Server";
                 this.Tag = "Running";
             }
+            Settingswindow.Dispose();
         }
 
         private void btnLogs_Click(object sender, EventArgs e)
@@ -592,6 +596,7 @@ namespace RumpusControl
             // 185.
             RumpusInfoWindow.Location = new Point(Location.X + this.Width / 2 - RumpusInfoWindow.Width / 2, Location.Y + this.Height / 2 - RumpusInfoWindow.Height / 2 + (SystemInformation.CaptionHeight + 10));
             RumpusInfoWindow.ShowDialog();
+            RumpusInfoWindow.Dispose();
         }
 
         private void btnUserAccounts_Click(object sender, EventArgs e)
@@ -599,6 +604,7 @@ namespace RumpusControl
             frmUserAccounts UserAccountsWindow = new frmUserAccounts();
             UserAccountsWindow.Location = new Point(Location.X + this.Width / 2 - UserAccountsWindow.Width / 2, Location.Y + this.Height / 2 - UserAccountsWindow.Height / 2 + (SystemInformation.CaptionHeight + 10));
             UserAccountsWindow.ShowDialog();
+            UserAccountsWindow.Dispose();
         }
 
         private void btnWebSettings_Click(object sender, EventArgs e)
@@ -606,18 +612,21 @@ namespace RumpusControl
             frmWebSettings WebSettingsWindow = new frmWebSettings();
             WebSettingsWindow.Location = new Point(Location.X + this.Width / 2 - WebSettingsWindow.Width / 2, Location.Y + this.Height / 2 - WebSettingsWindow.Height / 2 + (SystemInformation.CaptionHeight + 10));
             WebSettingsWindow.ShowDialog();
+            WebSettingsWindow.Dispose();
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
             AboutBox1 a = new AboutBox1();
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
             frmEventNotices evNoticesDialog = new frmEventNotices();
             evNoticesDialog.ShowDialog();
+            evNoticesDialog.Dispose();
         }
 
         private void labelEventNotices_Click(object sender, EventArgs e)
@@ -629,12 +638,14 @@ namespace RumpusControl
         {
             frmBlockedClients blockedClientsWindow = new frmBlockedClients();
             blockedClientsWindow.ShowDialog();
+            blockedClientsWindow.Dispose();
         }
 
         private void btnFtpSettings_Click(object sender, EventArgs e)
         {
             frmFTPSettings ftpsettingsDialog = new frmFTPSettings();
             ftpsettingsDialog.ShowDialog();
+            ftpsettingsDialog.Dispose();
 
         }
 
@@ -642,6 +653,7 @@ namespace RumpusControl
         {
             frmFolderSets foldersettingsDialog = new frmFolderSets();
             foldersettingsDialog.ShowDialog();
+            foldersettingsDialog.Dispose();
             
         }
 
@@ -649,6 +661,7 @@ namespace RumpusControl
         {
             frmWebConfig websettingsDialog = new frmWebConfig();
             websettingsDialog.ShowDialog();
+            websettingsDialog.Dispose();
             
         }
 
@@ -785,6 +798,7 @@ namespace RumpusControl
         {
             frmConsole consoleWindow = new frmConsole();
             consoleWindow.ShowDialog();
+            consoleWindow.Dispose();
         }
 
         private void label3_Click(object sender, EventArgs e)

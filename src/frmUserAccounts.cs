@@ -106,11 +106,13 @@ namespace RumpusControl
         {
             int i = lbUsers.SelectedIndex;
             if (i == -1) { return false; }
-            frmEditPassword passwordDialog = new frmEditPassword();
-            passwordDialog.userPass = accounts[i][1];
-            if (passwordDialog.ShowDialog() != DialogResult.OK) { return false; }
-            accounts[i][1] = passwordDialog.userPass;
-            return true;
+            using (frmEditPassword passwordDialog = new frmEditPassword())
+            {
+                passwordDialog.userPass = accounts[i][1];
+                if (passwordDialog.ShowDialog() != DialogResult.OK) { return false; }
+                accounts[i][1] = passwordDialog.userPass;
+                return true;
+            }
         }
 
         private void chkPermitLogin_CheckedChanged(object sender, EventArgs e)

@@ -70,20 +70,20 @@ namespace RumpusControl
 
         private void buttonDropBox_Click(object sender, EventArgs e)
         {
-            frmDropBoxSettings dropBoxWindow = new frmDropBoxSettings();
-            dropBoxWindow.ShowDialog();
+            using (frmDropBoxSettings dropBoxWindow = new frmDropBoxSettings())
+                dropBoxWindow.ShowDialog();
         }
 
         private void buttonViewCert_Click(object sender, EventArgs e)
         {
-            frmViewCert certWindow = new frmViewCert();
-            certWindow.ShowDialog();
+            using (frmViewCert certWindow = new frmViewCert())
+                certWindow.ShowDialog();
         }
 
         private void buttonLetsEncrypt_Click(object sender, EventArgs e)
         {
-            frmLetsEncrypt letsEncryptWindow = new frmLetsEncrypt();
-            letsEncryptWindow.ShowDialog();
+            using (frmLetsEncrypt letsEncryptWindow = new frmLetsEncrypt())
+                letsEncryptWindow.ShowDialog();
         }
     }
 }

@@ -804,6 +804,7 @@ namespace RumpusControl
             // form is shown.
             mForm.Tag = cboDomains.Text;
             mForm.ShowDialog();
+            mForm.Dispose();
         }
 
         private void buttonColorPicker_Click(object sender, EventArgs e)
@@ -858,6 +859,7 @@ namespace RumpusControl
         {
             frmUploadHelp ufh = new frmUploadHelp();
             ufh.ShowDialog();
+            ufh.Dispose();
         }
 
         /// <summary>

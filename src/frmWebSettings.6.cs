@@ -153,8 +153,8 @@ namespace RumpusControl
 
         private void buttonEditDomains_Click(object sender, EventArgs e)
         {
-            frmSaveDomain newDomain = new frmSaveDomain();
-            newDomain.ShowDialog();
+            using (frmSaveDomain newDomain = new frmSaveDomain())
+                newDomain.ShowDialog();
             fillDomainList();
             // The list selects the first domain when the one shown is gone.
             if (cboDomains.Text != lastSelectedDomain && cboDomains.Text != "")
@@ -173,9 +173,11 @@ namespace RumpusControl
         {
             if (cboDomains.Text == "")
                 return;
-            frmSelectLanguage language = new frmSelectLanguage();
-            language.Tag = cboDomains.Text;
-            language.ShowDialog();
+            using (frmSelectLanguage language = new frmSelectLanguage())
+            {
+                language.Tag = cboDomains.Text;
+                language.ShowDialog();
+            }
             // The dialog saved the language into the domain file; show it, so the next save keeps it.
             bSwitchingDomain = true;
             cboLanguage.SelectedIndex = readDomain(cboDomains.Text).interfaceLanguage;
@@ -184,14 +186,16 @@ namespace RumpusControl
 
         private void pbDropShipExp_Click(object sender, EventArgs e)
         {
-            frmDropShipExp expiration = new frmDropShipExp();
-            expiration.dsExpMin = dsExpMin;
-            expiration.dsExpMax = dsExpMax;
-            expiration.dsExpDef = dsExpDef;
-            expiration.ShowDialog();
-            dsExpMin = expiration.dsExpMin;
-            dsExpMax = expiration.dsExpMax;
-            dsExpDef = expiration.dsExpDef;
+            using (frmDropShipExp expiration = new frmDropShipExp())
+            {
+                expiration.dsExpMin = dsExpMin;
+                expiration.dsExpMax = dsExpMax;
+                expiration.dsExpDef = dsExpDef;
+                expiration.ShowDialog();
+                dsExpMin = expiration.dsExpMin;
+                dsExpMax = expiration.dsExpMax;
+                dsExpDef = expiration.dsExpDef;
+            }
         }
 
         private void pbDropShipEmail_Click(object sender, EventArgs e)
@@ -220,9 +224,11 @@ namespace RumpusControl
 
         private void buttonColorWizard_Click(object sender, EventArgs e)
         {
-            frmColorsWizard wizard = new frmColorsWizard();
-            wizard.ShowDialog();
-            applyColorsWizard(wizard);
+            using (frmColorsWizard wizard = new frmColorsWizard())
+            {
+                wizard.ShowDialog();
+                applyColorsWizard(wizard);
+            }
         }
 
         /// <summary>
@@ -244,21 +250,23 @@ namespace RumpusControl
 
         private void buttonFilePickupOptions_Click(object sender, EventArgs e)
         {
-            frmFilePickupOptions options = new frmFilePickupOptions();
-            options.dsAllowPasswords = dsAllowPasswords;
-            options.dsRequirePasswords = dsRequirePasswords;
-            options.dsMobileSimpleLink = dsMobileSimpleLink;
-            options.dsDateFormat = dsDateFormat;
-            options.dsPickupInterface = dsPickupInterface;
-            options.dsUploadCenterForm = dsUploadCenterForm;
-            if (options.ShowDialog() == DialogResult.OK)
+            using (frmFilePickupOptions options = new frmFilePickupOptions())
             {
-                dsAllowPasswords = options.dsAllowPasswords;
-                dsRequirePasswords = options.dsRequirePasswords;
-                dsMobileSimpleLink = options.dsMobileSimpleLink;
-                dsDateFormat = options.dsDateFormat;
-                dsPickupInterface = options.dsPickupInterface;
-                dsUploadCenterForm = options.dsUploadCenterForm;
+                options.dsAllowPasswords = dsAllowPasswords;
+                options.dsRequirePasswords = dsRequirePasswords;
+                options.dsMobileSimpleLink = dsMobileSimpleLink;
+                options.dsDateFormat = dsDateFormat;
+                options.dsPickupInterface = dsPickupInterface;
+                options.dsUploadCenterForm = dsUploadCenterForm;
+                if (options.ShowDialog() == DialogResult.OK)
+                {
+                    dsAllowPasswords = options.dsAllowPasswords;
+                    dsRequirePasswords = options.dsRequirePasswords;
+                    dsMobileSimpleLink = options.dsMobileSimpleLink;
+                    dsDateFormat = options.dsDateFormat;
+                    dsPickupInterface = options.dsPickupInterface;
+                    dsUploadCenterForm = options.dsUploadCenterForm;
+                }
             }
         }
 
