@@ -51,9 +51,10 @@ namespace RumpusControl
             // Config folder, and no check is made that the folder exists before the write.
             string noticePath = configDir + noticeName + ".txt";
             string noticeContent = textMessageBody.Text;
-            // Stored files use bare "\n" line ends; the Shown handler turns them back into
-            // Environment.NewLine, so both conversions must be kept or removed together.
-            noticeContent = noticeContent.Replace(Environment.NewLine, "\n");
+            // Stored files use bare "\n" line ends, whatever Environment.NewLine is; the Shown
+            // handler turns them back into Environment.NewLine, so both conversions must be kept
+            // or removed together.
+            noticeContent = noticeContent.Replace("\r\n", "\n");
 
             // Any existing notice is overwritten. An I/O error here is not caught, so the dialog
             // stays open.

@@ -46,7 +46,7 @@ namespace RumpusControl
 
             // Load the upload center forms list
             List<string>    formList = cLib.getUploadCenterForms();
-            // The lists are filled before loadDropBoxSettings, because FindString can only select
+            // The lists are filled before loadDropBoxSettings, because FindStringExact can only select
             // items that already exist.
             foreach(string s in formList)
             {
@@ -77,12 +77,12 @@ namespace RumpusControl
 
             textDBAccessKeyword.Text = cLib.getConfigStringValue("DropBoxAccessURL");
             textDestFolder.Text = cLib.getConfigStringValue("DropBoxDestFolder");
-            // FindString does a case-insensitive prefix match and returns -1 when nothing matches.
+            // FindStringExact does a case-insensitive whole-name match and returns -1 when nothing matches.
             // An index of -1 leaves the list with no selection. Because this runs under the load
             // guard, that empty selection is not saved back.
-            cboUCForms.SelectedIndex = cboUCForms.FindString( cLib.getConfigStringValue("DropBoxUCForm") );
-            cboEventNotice1.SelectedIndex = cboEventNotice1.FindString(cLib.getConfigStringValue("DropBoxEventNotice1") );
-            cboEventNotice2.SelectedIndex = cboEventNotice2.FindString(cLib.getConfigStringValue("DropBoxEventNotice2") );
+            cboUCForms.SelectedIndex = cboUCForms.FindStringExact( cLib.getConfigStringValue("DropBoxUCForm") );
+            cboEventNotice1.SelectedIndex = cboEventNotice1.FindStringExact(cLib.getConfigStringValue("DropBoxEventNotice1") );
+            cboEventNotice2.SelectedIndex = cboEventNotice2.FindStringExact(cLib.getConfigStringValue("DropBoxEventNotice2") );
 
             if (cLib.getConfigStringValue("DropBoxRequireFiles") == "YES")
             {

@@ -109,6 +109,15 @@ namespace RumpusControl
 
             Directory.CreateDirectory(textLogDirectory.Text.Trim());
             Directory.CreateDirectory(textTemplatesFolder.Text.Trim());
+
+            // Config\Default.domain: the install's Default.Domain with the templates folder, as WFM
+            // Appearance's save gives the Default domain, so the main window's copy is skipped.
+            string templatesFolder = textTemplatesFolder.Text.Trim();
+            VirtualDomains vd = new VirtualDomains();
+            string buf = "<rumpusxml>" + File.ReadAllText(Application.StartupPath + "\\ApplicationFiles\\Default.Domain") + "</rumpusxml>";
+            VirtualDomains.DomainRec r = vd.VD_LoadDomainFromBuffer(buf.Replace("&", "&amp;"));
+            r.templatesPath = templatesFolder.EndsWith("\\") ? templatesFolder : templatesFolder + "\\";
+            vd.VD_SaveDomain(r);
             saved = true;
         }
     }

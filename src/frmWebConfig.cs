@@ -55,6 +55,7 @@ namespace RumpusControl
             c.updateConfigFile("EnableHTTPS", cbEnableHTTPS.Checked ? "YES" : "NO");
             c.updateConfigFile("HTTPSPort", textHTTPSPort.Text.Trim());
             c.updateConfigFile("WFMTemplatesFolder", "\"" + textTemplatesFolder.Text.Trim() + "\"");
+            System.IO.Directory.CreateDirectory(textTemplatesFolder.Text.Trim());
 
             string reply = "";
             c.RCTL_Command("reloadprefs", ref reply, 256);

@@ -232,15 +232,16 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Copies the wizard's colours into the listing colours and a plain background; the text
-        /// boxes' TextChanged handlers recolour the swatches.
+        /// Copies the wizard's colours into the page header, the listing colours and a plain
+        /// background; the text boxes' TextChanged handlers recolour the swatches.
         /// </summary>
         private void applyColorsWizard(frmColorsWizard wizard)
         {
             if (!wizard.valuesChanged)
                 return;
-            textColorHeaderBackground.Text = wizard.headerColor;
-            textColorHeaderText.Text = wizard.headerText;
+            textHeaderBack1.Text = wizard.headerColor;
+            textHeaderBack2.Text = wizard.headerColor;
+            textHeaderText.Text = wizard.headerText;
             textColorListingBackground.Text = wizard.listingColor;
             textColorListingText.Text = wizard.listingText;
             // Only the plain style saves textBackgroundColor.

@@ -75,6 +75,7 @@ namespace RumpusControl.Tests
                 TestInstall.Get<TextBox>(setup, "textWebPort").Text = "8080";
                 TestInstall.Get<TextBox>(setup, "textMaxConnects").Text = "25";
                 TestInstall.Get<ComboBox>(setup, "cboDebug").SelectedIndex = 4;
+                TestInstall.Get<TextBox>(setup, "textTemplatesFolder").Text = TestInstall.Dir + "Templates";
                 TestInstall.Call(setup, "buttonOK_Click", null, EventArgs.Empty);
             }
             Common c = new Common();
@@ -84,6 +85,8 @@ namespace RumpusControl.Tests
             Assert.Equal("Verbose", c.getConfigStringValue("DebugLevel"));
             Assert.True(Directory.Exists(c.getConfigStringValue("LogDirectory")));
             Assert.True(Directory.Exists(c.getConfigStringValue("WFMTemplatesFolder")));
+            string domain = "<rumpusxml>" + File.ReadAllText(TestInstall.Config + "Default.domain") + "</rumpusxml>";
+            Assert.Equal(TestInstall.Dir + "Templates\\", new VirtualDomains().VD_LoadDomainFromBuffer(domain.Replace("&", "&amp;")).templatesPath);
             using (frmRumpusControl main = new frmRumpusControl())
             {
                 Assert.Equal("s3cret", main.getUserPassword("boss"));

@@ -194,7 +194,7 @@ namespace RumpusControl.Tests
             frmEventNotices f = Open("Upload Mail");
             WhenOpen(o => o is frmCustomMessageBody, o =>
             {
-                Ctl<TextBox>(o, "textMessageBody").Text = "Uploaded: <FILE>" + Environment.NewLine + "By <USERNAME>";
+                Ctl<TextBox>(o, "textMessageBody").Text = "Uploaded: <FILE>\r\nBy <USERNAME>";
                 TestInstall.Call(o, "buttonOK_Click", null, EventArgs.Empty);
             });
             TestInstall.Call(f, "buttonCustomMessage_Click", null, EventArgs.Empty);

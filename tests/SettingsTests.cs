@@ -82,14 +82,15 @@ namespace RumpusControl.Tests
         [Fact]
         public void WebSettingsPortIsWhatInfoReads()
         {
-            TestInstall.Reset("MaxConnects 50", "WebServerPort 80", "WFMTemplatesFolder \"C:\\WFM Templates\"");
+            TestInstall.Reset("MaxConnects 50", "WebServerPort 80", "WFMTemplatesFolder \"" + TestInstall.Dir + "WFM Templates\"");
             frmWebConfig f = new frmWebConfig();
             TestInstall.Call(f, "frmWebConfig_Load", null, EventArgs.Empty);
             TestInstall.Get<TextBox>(f, "textWebServerPort").Text = "8080";
             TestInstall.Call(f, "buttonOK_Click", null, EventArgs.Empty);
 
             Assert.Equal("8080", TestInstall.Call(new frmRumpusInfo(), "GetWebPort"));
-            Assert.Equal("C:\\WFM Templates", new Common().getConfigStringValue("WFMTemplatesFolder"));
+            Assert.Equal(TestInstall.Dir + "WFM Templates", new Common().getConfigStringValue("WFMTemplatesFolder"));
+            Assert.True(Directory.Exists(TestInstall.Dir + "WFM Templates"));
         }
 
         [Fact]
@@ -117,6 +118,20 @@ namespace RumpusControl.Tests
             string[] conf = File.ReadAllLines(TestInstall.Config + "Rumpus.conf");
             Assert.Contains("DropBoxEnabled YES", conf);
             Assert.Contains("DropBoxAccessURL \"Inbox\"", conf);
+        }
+
+        [Fact]
+        public void DropBoxSettingsShowTheSavedNoticeByItsWholeNameAndNoUnsavedForm()
+        {
+            TestInstall.Reset("DropBoxEventNotice1 \"Uploads\"");
+            new Common().updateEventNotice("1\tN", "Uploads Admin");
+            new Common().updateEventNotice("1\tN", "Uploads");
+            Directory.CreateDirectory(TestInstall.Config + "Forms");
+            File.WriteAllText(TestInstall.Config + "Forms/Order.txt", "");
+            frmDropBoxSettings f = new frmDropBoxSettings();
+            TestInstall.Call(f, "frmDropBoxSettings_Load", null, EventArgs.Empty);
+            Assert.Equal("Uploads", TestInstall.Get<ComboBox>(f, "cboEventNotice1").SelectedItem);
+            Assert.Equal(-1, TestInstall.Get<ComboBox>(f, "cboUCForms").SelectedIndex);
         }
     }
 }

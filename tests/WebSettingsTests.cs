@@ -202,8 +202,9 @@ namespace RumpusControl.Tests
                 TestInstall.Get<TextBox>(wizard, "textBackground").Text = "#ABCDEF";
                 TestInstall.Call(wizard, "buttonOK_Click", null, EventArgs.Empty);
                 TestInstall.Call(form, "applyColorsWizard", wizard);
-                Assert.Equal("#102030", TestInstall.Get<TextBox>(form, "textColorHeaderBackground").Text);
-                Assert.Equal("#F0F0F0", TestInstall.Get<TextBox>(form, "textColorHeaderText").Text);
+                Assert.Equal("#102030", TestInstall.Get<TextBox>(form, "textHeaderBack1").Text);
+                Assert.Equal("#102030", TestInstall.Get<TextBox>(form, "textHeaderBack2").Text);
+                Assert.Equal("#F0F0F0", TestInstall.Get<TextBox>(form, "textHeaderText").Text);
                 Assert.Equal("#D0E4EC", TestInstall.Get<TextBox>(form, "textColorListingBackground").Text);
                 Assert.Equal("#000000", TestInstall.Get<TextBox>(form, "textColorListingText").Text);
                 TestInstall.Call(form, "buttonSave_Click", null, EventArgs.Empty);

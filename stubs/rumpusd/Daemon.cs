@@ -63,6 +63,8 @@ namespace RumpusDaemon
                         command = new StreamReader(stream, Encoding.UTF8).ReadToEnd();
                         byte[] reply = Encoding.UTF8.GetBytes(answer(command));
                         stream.Write(reply, 0, reply.Length);
+                        if (pref("DebugLevel") == "Debug")
+                            log("Debug.log", "Server command: " + command.Split('\t')[0]);
                     }
                     catch (Exception e)
                     {
@@ -81,7 +83,9 @@ namespace RumpusDaemon
         static string answer(string command)
         {
             string[] f = command.Split('\t');
-            log("Activity.log", "Server command: " + f[0]);
+            // The Console polls getconnections every 2 s; that is left out of the log.
+            if (f[0] != "getconnections")
+                log("Activity.log", "Server command: " + f[0]);
             switch (f[0])
             {
                 case "stop":
@@ -291,17 +295,18 @@ namespace RumpusDaemon
 
         static void serveHttp(TcpClient client)
         {
+            string address = ((IPEndPoint)client.Client.RemoteEndPoint).Address.ToString();
+            if (blocked.Contains(address))
+            {
+                log("Denied.log", "Refused blocked client " + address);
+                client.Close();
+                return;
+            }
             Interlocked.Increment(ref httpOpen);
             try
             {
                 using (client)
                 {
-                    string address = ((IPEndPoint)client.Client.RemoteEndPoint).Address.ToString();
-                    if (blocked.Contains(address))
-                    {
-                        log("Denied.log", "Refused blocked client " + address);
-                        return;
-                    }
                     client.ReceiveTimeout = 10000;
                     NetworkStream stream = client.GetStream();
                     StreamReader reader = new StreamReader(stream, Encoding.ASCII);
@@ -320,7 +325,7 @@ namespace RumpusDaemon
                     byte[] headBytes = Encoding.ASCII.GetBytes(head);
                     stream.Write(headBytes, 0, headBytes.Length);
                     stream.Write(body, 0, body.Length);
-                    log("Activity.log", address + " \"" + request + "\" " + (found ? 200 : 404));
+                    log("WFM.log", address + " \"" + request + "\" " + (found ? 200 : 404));
                 }
             }
             catch (Exception e)
