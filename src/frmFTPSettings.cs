@@ -68,12 +68,10 @@ namespace RumpusControl
                 || !checkNumber(textMaxFailedLogins, tabSecurity, 1, 1000, "Failed logins")
                 || !checkNumber(textMaxRapidLogins, tabSecurity, 1, 1000, "Rapid logins"))
                 return;
-            // frmViewLog keeps only the first word of LogDirectory, so a path with spaces would be
-            // cut short there.
-            if (textLogDirectory.Text.Trim() == "" || textLogDirectory.Text.Trim().Contains(" "))
+            if (textLogDirectory.Text.Trim() == "")
             {
                 tabFTP.SelectedTab = tabLogs;
-                MessageBox.Show("Please enter a log folder whose path contains no spaces.", "FTP Settings", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Please enter a log folder.", "FTP Settings", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 textLogDirectory.Focus();
                 return;
             }

@@ -131,37 +131,45 @@ namespace RumpusControl
             }
             if (rumpusRunning == "Stopped" && sc.Status == ServiceControllerStatus.Running)
             {
-                btnStart.Image = RumpusControl.Properties.Resources.go;
-                labelStartServer.Text = "Start Server";
-                label1.Text = "Server Status: Rumpus is stopped";
-                this.Tag = "Stopped";
+                btnStart.Image = RumpusControl.Properties.Resources.stop;
+                labelStartServer.Text = "Stop Server";
+                label1.Text = "Server Status: Rumpus is running";
+                this.Tag = "Running";
             }
-            // The branch is chosen from rumpusRunning as read on entry, not from the Tag that the
-            // two checks above may have just reset.
+            // The branch is chosen from rumpusRunning as read on entry, which is what the button
+            // offered; each branch starts or stops the service only when it is not already so.
             if (rumpusRunning.Equals("Stopped"))
             {
                 string pidName = Application.StartupPath + "\\Config\\Rumpus.pid";
-                if (File.Exists(pidName))
+                try
                 {
-                    
-                    // A pid file left behind while the service is not running is deleted before
-                    // starting. If the service is already running, nothing is started and the form
-                    // is simply marked running.
-                    if (sc.Status != ServiceControllerStatus.Running)
+                    if (File.Exists(pidName))
                     {
-                        File.Delete(pidName);
+
+                        // A pid file left behind while the service is not running is deleted before
+                        // starting. If the service is already running, nothing is started and the form
+                        // is simply marked running.
+                        if (sc.Status != ServiceControllerStatus.Running)
+                        {
+                            File.Delete(pidName);
+                            ServiceController scManual = new ServiceController("RumpusDaemon");
+                            scManual.Start();
+                            // The UI thread waits at most 30 s for the service to report Running.
+                            scManual.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
+                        }
+                    }
+                    else if (sc.Status != ServiceControllerStatus.Running)
+                    {
                         ServiceController scManual = new ServiceController("RumpusDaemon");
                         scManual.Start();
-                        // WaitForStatus with no timeout blocks the UI thread until the status is
-                        // reached.
-                        scManual.WaitForStatus(ServiceControllerStatus.Running);
+                        scManual.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                     }
                 }
-                else
+                catch (System.ServiceProcess.TimeoutException)
                 {
-                    ServiceController scManual = new ServiceController("RumpusDaemon");
-                    scManual.Start();
-                    scManual.WaitForStatus(ServiceControllerStatus.Running);
+                    // A service that fails to start never reports Running; the form stays stopped.
+                    MessageBox.Show("The Rumpus service did not start. Check the Errors log for the cause.", "Rumpus Not Started", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 btnStart.Image = RumpusControl.Properties.Resources.stop;
@@ -193,10 +201,13 @@ namespace RumpusControl
                 btnStart.Image = RumpusControl.Properties.Resources.go;
                 labelStartServer.Text = "Start Server";
                 ServiceController scManual = new ServiceController("RumpusDaemon");
-                // WaitForStatus has no timeout here either, so the UI stays blocked until the
-                // service reports Stopped.
-                scManual.Stop();
-                scManual.WaitForStatus(ServiceControllerStatus.Stopped);
+                // WaitForStatus has no timeout here, so the UI stays blocked until the service
+                // reports Stopped.
+                if (sc.Status != ServiceControllerStatus.Stopped)
+                {
+                    scManual.Stop();
+                    scManual.WaitForStatus(ServiceControllerStatus.Stopped);
+                }
                 label1.Text = "Server Status: Rumpus is stopped";
                 this.Tag = "Stopped";
             }
@@ -209,9 +220,11 @@ namespace RumpusControl
 
         private void frmRumpusControl_Load(object sender, EventArgs e)
         {
-             // The service status and the advisory file are polled every 10 s.
+             // The service status and the advisory file are polled every 10 s, on this form's
+             // thread, so a tick never writes the Tag and controls while a click does.
              _timer = new System.Timers.Timer(10000);
             _timer.Elapsed += _timer_Elapsed;
+            _timer.SynchronizingObject = this;
             _timer.Enabled = true;
 
             // The Tag holds the form's view of the service, "Running" or "Stopped". It starts as
@@ -219,8 +232,8 @@ namespace RumpusControl
             // reports Running.
             Tag = "Stopped";
 
-            // Elapsed runs on a thread-pool thread and writes to labels and the button directly;
-            // this turns off the check that would otherwise throw on those cross-thread writes.
+            // Elapsed is handed to this form's thread through SynchronizingObject above; the check
+            // for cross-thread writes stays off as before.
             Control.CheckForIllegalCrossThreadCalls = false;
 
             string pidName = Application.StartupPath + "\\Config\\Rumpus.pid";
@@ -269,6 +282,7 @@ namespace RumpusControl
                 label1.Text = "Server Status: Rumpus is running";
                 this.Tag = "Running";
             }
+            sc.Dispose();
 
             if (File.Exists(Application.StartupPath + "\\Advisory.txt"))
             {
@@ -412,9 +426,9 @@ namespace RumpusControl
             foreach (string dFile in domainFiles)
             {
                 var FileName = Path.GetFileName(dFile);
-                // File names are compared exactly, case included. Every other *.domain file in
-                // Config has its templates rebuilt on each launch.
-                if(FileName != "Default.domain") {
+                // File names are compared with case ignored, as Windows names them. Every other
+                // *.domain file in Config has its templates rebuilt on each launch.
+                if(!FileName.Equals("Default.domain", StringComparison.OrdinalIgnoreCase)) {
                     string templateDir = getTemplateDir(FileName);
                     // The domain's interfaceLanguage index picks the phrase and message files. Any
                     // index outside 0–12 falls back to English.
@@ -681,7 +695,6 @@ namespace RumpusControl
 
             string webport = cm.getConfigStringValue("WebServerPort");
             string suname = cm.getConfigStringValue("SuperUser");
-            string spasswd = getUserPassword(suname);
             // Port 80 is left out of the URL because it is the HTTP default.
             if (webport != "80")
             {
@@ -693,9 +706,11 @@ namespace RumpusControl
             }
                     
             string strongPasswordes = (cm.getConfigStringValue("StorePasswordsStrongEncrypted"));
+            // Only the user name goes in the URL: a password there would travel in plain text and
+            // stay in the browser's history. The administrator gives it on the page.
             if ((strongPasswordes == "NO") || (strongPasswordes == ""))
             {
-                serverSetupURL += "RAPR/RumpusSystemAdmin.html?login=" + suname + ":" + spasswd;
+                serverSetupURL += "RAPR/RumpusSystemAdmin.html?login=" + suname;
             }
             Process.Start(serverSetupURL);
             

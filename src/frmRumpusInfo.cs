@@ -94,9 +94,9 @@ namespace RumpusControl
                     string SecureFTPPort = c.getConfigStringValue("ImplicitFTPSPort");
                     if (SecureFTPPort == "")
                         SecureFTPPort = "990";
-                    // The secure FTP data range starts at 4000 but reuses the same upper bound as
-                    // the plain FTP range, so with MaxConnects 50 it reads 4000-3050.
-                    labelOutside2.Text = labelOutside2.Text + ", " + SecureFTPPort + " (Implicit Secure FTP), 4000-" + extraPorts.ToString() + " (secure FTP data)";
+                    // The secure FTP data range is the plain range moved up by 1000: with
+                    // MaxConnects 50 it reads 4000-4050.
+                    labelOutside2.Text = labelOutside2.Text + ", " + SecureFTPPort + " (Implicit Secure FTP), 4000-" + (extraPorts + 1000).ToString() + " (secure FTP data)";
                 }
             }
             else
@@ -130,7 +130,7 @@ namespace RumpusControl
                     string SecureFTPPort = c.getConfigStringValue("ImplicitFTPSPort");
                     if (SecureFTPPort == "")
                         SecureFTPPort = "990";
-                    labelOutside2.Text = labelOutside2.Text + ", " + SecureFTPPort + " (Implicit Secure FTP), 4000-" + extraPorts.ToString() + " (secure FTP data)";
+                    labelOutside2.Text = labelOutside2.Text + ", " + SecureFTPPort + " (Implicit Secure FTP), 4000-" + (extraPorts + 1000).ToString() + " (secure FTP data)";
                 }
                 // With the service stopped, the local address and open button are hidden because
                 // there is nothing to connect to yet.
@@ -226,14 +226,17 @@ namespace RumpusControl
             psi.RedirectStandardOutput = true;
             psi.CreateNoWindow = true;
 
-            var reader = Process.Start(psi).StandardOutput;
-            while (!reader.EndOfStream)
+            using (Process process = Process.Start(psi))
             {
-                line = reader.ReadLine();
-                if (line.Contains("IPv4 Address"))
+                var reader = process.StandardOutput;
+                while (!reader.EndOfStream)
                 {
-                    ip = line.Substring(line.IndexOf(':') + 2);
-                    break;
+                    line = reader.ReadLine();
+                    if (line.Contains("IPv4 Address"))
+                    {
+                        ip = line.Substring(line.IndexOf(':') + 2);
+                        break;
+                    }
                 }
             }
             return ip;

@@ -82,8 +82,8 @@ namespace RumpusControl
                 error = "The Web server port must be a number from 1 to 65535.";
             else if (!Int32.TryParse(textMaxConnects.Text, out number) || number < 1)
                 error = "The maximum number of connections must be a number of 1 or more.";
-            else if (textLogDirectory.Text.Trim() == "" || textLogDirectory.Text.Contains(" "))
-                error = "Enter a log folder whose path contains no spaces.";
+            else if (textLogDirectory.Text.Trim() == "")
+                error = "Enter a log folder.";
             else if (textTemplatesFolder.Text.Trim() == "")
                 error = "Enter a folder for the Web File Manager templates.";
             if (error == "")

@@ -309,16 +309,17 @@ namespace RumpusControl
             string[] result;
             System.IO.StreamReader file;
             string tLine, tLevel = "Basic";
-            file = new System.IO.StreamReader(CONFIG_FILE);
-            while ((tLine = file.ReadLine()) != null)
+            using (file = new System.IO.StreamReader(CONFIG_FILE))
             {
-                if (tLine.Contains("DebugLevel"))
+                while ((tLine = file.ReadLine()) != null)
                 {
-                    result = tLine.Split(stringSeparators, StringSplitOptions.None);
-                    tLevel = result[1];
+                    if (tLine.Contains("DebugLevel"))
+                    {
+                        result = tLine.Split(stringSeparators, StringSplitOptions.None);
+                        tLevel = result[1];
+                    }
                 }
             }
-            file.Close();
             return tLevel;
         }
 
@@ -329,8 +330,8 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Reads "LogDirectory &lt;path&gt;" and strips quotes; splitting on spaces keeps only the
-        /// first word, so a path containing spaces is cut short.
+        /// Reads "LogDirectory &lt;path&gt;" and strips quotes; the path is everything after the
+        /// first space, so it may contain spaces.
         /// </summary>
         private string getLogDirectory()
         {
@@ -341,17 +342,18 @@ namespace RumpusControl
             string[] result;
             System.IO.StreamReader file;
             string tLine, tLevel = "";
-            file = new System.IO.StreamReader(CONFIG_FILE);
-            while ((tLine = file.ReadLine()) != null)
+            using (file = new System.IO.StreamReader(CONFIG_FILE))
             {
-                if (tLine.Contains("LogDirectory"))
+                while ((tLine = file.ReadLine()) != null)
                 {
-                    result = tLine.Split(stringSeparators, StringSplitOptions.None);
-                    tLevel = result[1];
-                    tLevel = tLevel.Replace("\"", "");
+                    if (tLine.Contains("LogDirectory"))
+                    {
+                        result = tLine.Split(stringSeparators, 2, StringSplitOptions.None);
+                        tLevel = result[1];
+                        tLevel = tLevel.Replace("\"", "");
+                    }
                 }
             }
-            file.Close();
             // Ensures a trailing backslash so callers can join the file name by concatenation;
             // with no entry the result is just "\\".
             if (!tLevel.EndsWith("\\")) tLevel += "\\";
@@ -394,7 +396,8 @@ namespace RumpusControl
             int sizeOfChar = encoding.GetByteCount("\n");
             byte[] buffer = encoding.GetBytes(tokenSeparator);
 
-            using (FileStream fs = new FileStream(path, FileMode.Open))
+            // Read access with write sharing, so a log the running server holds open can be read.
+            using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 Int64 tokenCount = 0;
                 Int64 endPos = fs.Length / sizeOfChar;

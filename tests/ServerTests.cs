@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.ServiceProcess;
 using Xunit;
 
@@ -53,10 +55,40 @@ namespace RumpusControl.Tests
                 Assert.Equal("Stopped", form.Tag);
                 Assert.Equal(ServiceControllerStatus.Stopped, new ServiceController("RumpusDaemon").Status);
                 Assert.False(File.Exists(TestInstall.Config + "Rumpus.pid"));
+
+                // The server stopped on its own while the form still offers Stop.
+                form.Tag = "Running";
+                TestInstall.Call(form, "buttonStart_Click", null, EventArgs.Empty);
+                Assert.Equal("Stopped", form.Tag);
             }
             finally
             {
                 stop();
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void StartButtonReportsAServerThatDoesNotStart()
+        {
+            reset();
+            // The server command port is taken, so the daemon exits at once.
+            TcpListener taken = new TcpListener(IPAddress.Loopback, 50221);
+            taken.Start();
+            frmRumpusControl form = new frmRumpusControl();
+            try
+            {
+                form.Tag = "Stopped";
+                using (MessageBoxAnswers boxes = new MessageBoxAnswers())
+                {
+                    TestInstall.Call(form, "buttonStart_Click", null, EventArgs.Empty);
+                    Assert.Contains("did not start", boxes.Texts[0]);
+                }
+                Assert.Equal("Stopped", form.Tag);
+            }
+            finally
+            {
+                taken.Stop();
                 form.Dispose();
             }
         }

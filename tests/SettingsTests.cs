@@ -11,7 +11,7 @@ namespace RumpusControl.Tests
         [Fact]
         public void NetworkSettingsAreWhatInfoAndPasswordGeneratorReadAndTagStaysNullWithoutRestart()
         {
-            TestInstall.Reset("MaxConnects 50", "WebServerPort 80");
+            TestInstall.Reset("MaxConnects 50", "WebServerPort 80", "EnableImplicitFTPS YES");
             frmNetworkSettings f = new frmNetworkSettings();
             TestInstall.Call(f, "frmNetworkSettings_Load", null, EventArgs.Empty);
             TestInstall.Get<TextBox>(f, "textMaxConnects").Text = "75";
@@ -23,6 +23,7 @@ namespace RumpusControl.Tests
             frmRumpusInfo info = new frmRumpusInfo();
             TestInstall.Call(info, "frmRumpusInfo_Load", null, EventArgs.Empty);
             Assert.Contains("3000-3075 (FTP data)", TestInstall.Get<Label>(info, "labelOutside2").Text);
+            Assert.Contains("4000-4075 (secure FTP data)", TestInstall.Get<Label>(info, "labelOutside2").Text);
             Assert.Equal(12, RandomPasswordGenerator.Generate().Length);
         }
 
@@ -59,7 +60,7 @@ namespace RumpusControl.Tests
         public void FtpSettingsAreWhatInfoAndViewLogRead()
         {
             TestInstall.Reset("MaxConnects 50", "WebServerPort 80");
-            string logs = TestInstall.Dir + "Logs";
+            string logs = TestInstall.Dir + "Log Files";
             Directory.CreateDirectory(logs);
             File.WriteAllText(logs + "/Transfers.log", "STOR report.pdf\n");
             frmFTPSettings f = new frmFTPSettings();
@@ -75,7 +76,9 @@ namespace RumpusControl.Tests
             // Checked first: with the log off, frmViewLog would open a modal "Log Suspended" box.
             Assert.Equal("TRUE", new Common().getConfigStringValue("MaintainTransfersLog"));
             frmViewLog viewLog = new frmViewLog();
-            TestInstall.Get<ComboBox>(viewLog, "cbLogs").SelectedIndex = 6;
+            // The server keeps its logs open for writing.
+            using (new FileStream(logs + "/Transfers.log", FileMode.Append, FileAccess.Write, FileShare.Read))
+                TestInstall.Get<ComboBox>(viewLog, "cbLogs").SelectedIndex = 6;
             Assert.Contains("STOR report.pdf", TestInstall.Get<TextBox>(viewLog, "txtLogFile").Text);
         }
 

@@ -22,7 +22,7 @@ namespace System.ServiceProcess
         Paused = 7
     }
 
-    public class ServiceController
+    public class ServiceController : System.ComponentModel.Component
     {
         private const int RCTL_PORT = 50221;
         private readonly string name;
@@ -116,6 +116,29 @@ namespace System.ServiceProcess
                     throw new TimeoutException("Time out has expired and the operation has not been completed.");
                 Thread.Sleep(100);
             }
+        }
+
+        /// <summary>
+        /// Polls until the status is reached or the timeout has passed; gives up at once when the
+        /// daemon this controller launched has exited while it is awaited as Running, since the
+        /// status can then no longer be reached.
+        /// </summary>
+        public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (Status != desiredStatus)
+            {
+                if (watch.Elapsed > timeout || (desiredStatus == ServiceControllerStatus.Running && launched != null && launched.HasExited))
+                    throw new TimeoutException("Time out has expired and the operation has not been completed.");
+                Thread.Sleep(100);
+            }
+        }
+    }
+
+    public class TimeoutException : SystemException
+    {
+        public TimeoutException(string message) : base(message)
+        {
         }
     }
 }
