@@ -265,10 +265,9 @@ namespace RumpusControl
 
         private void pbFolderSelect_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.ShowDialog();
-            // An empty path means the browser was cancelled or nothing was picked, so the current
-            // folder is kept.
-            if (folderBrowserDialog1.SelectedPath != "")
+            // A cancelled browser, or an empty path when nothing was picked, keeps the current
+            // folder.
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK && folderBrowserDialog1.SelectedPath != "")
                 textDestFolder.Text = folderBrowserDialog1.SelectedPath + @"\";
         }
     }

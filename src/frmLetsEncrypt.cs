@@ -581,8 +581,7 @@ namespace RumpusControl
                 }
                 deadline.Stop();
 
-                // The wait cursor is cleared only on this path; an exception from Validate or
-                // Resource leaves it on.
+                // The catch below clears the wait cursor too when Validate or Resource throws.
                 this.UseWaitCursor = false;
 
                 if (challengeResult.Status != ChallengeStatus.Valid) {
@@ -632,6 +631,7 @@ namespace RumpusControl
 
 
             } catch(Exception ex){
+                this.UseWaitCursor = false;
                 MessageBox.Show("Unable to issue certificate: " + ex.ToString(), "Issue Certificate Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -67,9 +67,9 @@ namespace RumpusControl
 			string[] templatesSource = System.IO.Directory.GetFiles(templatesFolder);
 			foreach (string file in templatesSource)
 			{
-				// Copy does not overwrite, so any existing file of the same name in the domain
-				// folder makes this throw.
-				System.IO.File.Copy(file, System.IO.Path.Combine(newDomainFolder, System.IO.Path.GetFileName(file)));
+				// Copy overwrites, so saving a name again replaces the files of the same name in
+				// the domain folder.
+				System.IO.File.Copy(file, System.IO.Path.Combine(newDomainFolder, System.IO.Path.GetFileName(file)), true);
 			}
 
 			// Must run after the copy because it rewrites the copied pages. If it throws, the
@@ -197,13 +197,14 @@ namespace RumpusControl
 				string contents = System.IO.File.ReadAllText(tFile);
 				foreach (string line in codes)
 				{
-					// Every phrase line needs at least one tab. Field 0 is the token and field 1
-					// its text; further fields are ignored.
+					// A blank line or one without a tab is skipped. Field 0 is the token and
+					// field 1 its text; further fields are ignored.
 					string[] tokens = line.Split(new Char[]{'\t'});  // might contain empty tokenValues, so leave them in
 					// For example, the line "Upload<tab>Send" turns "+Upload+" into "Send". Lines
 					// apply in file order, so a later line can match text produced by an earlier
 					// one.
-					contents = contents.Replace("+" + tokens[0] + "+", tokens[1]);
+					if (tokens.Length > 1)
+						contents = contents.Replace("+" + tokens[0] + "+", tokens[1]);
 				}
 				System.IO.File.WriteAllText(tFile, contents);
 			}
@@ -217,7 +218,8 @@ namespace RumpusControl
 				foreach (string line in codes)
 				{
 					string[] tokens = line.Split(new Char[]{'\t'});  // might contain empty tokenValues, so leave them in
-					contents = contents.Replace("+" + tokens[0] + "+", tokens[1]);
+					if (tokens.Length > 1)
+						contents = contents.Replace("+" + tokens[0] + "+", tokens[1]);
 				}
 				System.IO.File.WriteAllText(tFile, contents);
 			}

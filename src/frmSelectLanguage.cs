@@ -165,9 +165,12 @@ namespace RumpusControl
 		private void btnSetLanguage_Click(object sender, EventArgs e)
 		{
             // Both buttons stay disabled while the files are rewritten, so the dialog can be
-            // neither closed nor re-run midway.
+            // neither closed nor re-run midway; the finally below enables them again even when
+            // the rewrite fails.
             btnCancel.Enabled = false;
             btnSetLanguage.Enabled = false;
+            try
+            {
 
             string langFolder = Application.StartupPath + "\\ApplicationFiles\\Languages\\";
 			string htmlFolder = Application.StartupPath + "\\ApplicationFiles\\Modern\\"; 
@@ -263,7 +266,9 @@ namespace RumpusControl
 				foreach (string line in codes)
 				{
 					string[] tokens = line.Split(new Char[]{'\t'});  // might contain empty tokenValues, so leave them in
-					contents = contents.Replace("+" + tokens[0] + "+", tokens[1]);
+					// A blank line or one without a tab holds no phrase.
+					if (tokens.Length > 1)
+						contents = contents.Replace("+" + tokens[0] + "+", tokens[1]);
 				}
 				System.IO.File.WriteAllText(tFile, contents);
 			}
@@ -277,7 +282,9 @@ namespace RumpusControl
 				foreach (string line in codes)
 				{
 					string[] tokens = line.Split(new Char[]{'\t'});  // might contain empty tokenValues, so leave them in
-					contents = contents.Replace("+" + tokens[0] + "+", tokens[1]);
+					// A blank line or one without a tab holds no phrase.
+					if (tokens.Length > 1)
+						contents = contents.Replace("+" + tokens[0] + "+", tokens[1]);
 				}
 				System.IO.File.WriteAllText(tFile, contents);
 			}
@@ -287,9 +294,12 @@ namespace RumpusControl
 
 			//-- save the chosen language
 			setSelectedLanguage(id);
-
-            this.btnCancel.Enabled = true;
-            this.btnSetLanguage.Enabled = true;
+            }
+            finally
+            {
+                this.btnCancel.Enabled = true;
+                this.btnSetLanguage.Enabled = true;
+            }
         }
 
         private void label2_Click(object sender, EventArgs e)

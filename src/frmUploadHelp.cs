@@ -13,7 +13,7 @@ namespace RumpusControl
 
         /// <summary>
         /// The file holds three lines in fixed order: title, Mac text, PC text. The load handler
-        /// reads them back by position.
+        /// reads them back by position, so line breaks inside a help text are saved as spaces.
         /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
@@ -27,8 +27,8 @@ namespace RumpusControl
 
             string[] contents = new string[3];
             contents[0] = this.textHelpTitle.Text;
-            contents[1] = this.textMacHelp.Text;
-            contents[2] = this.textPCHelp.Text;
+            contents[1] = this.textMacHelp.Text.Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
+            contents[2] = this.textPCHelp.Text.Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
             File.WriteAllLines(templatesFolder, contents);
 
             this.Close();

@@ -63,7 +63,7 @@ namespace RumpusControl
         /// means an empty title or a failure.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "GetWindowText", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        public static extern int GetWindowText(IntPtr hwnd, string lpString, int cch);
+        public static extern int GetWindowText(IntPtr hwnd, System.Text.StringBuilder lpString, int cch);
 
         /// <summary>
         /// Searches the children of hWnd1, starting after hWnd2 in Z order. Passing 0 for hWnd1

@@ -125,6 +125,43 @@ namespace RumpusControl.Tests
         }
 
         [Fact]
+        public void BackgroundGradientSwatchPicksTheBackgroundColour()
+        {
+            frmWebSettings form = Open();
+            try
+            {
+                TestInstall.Get<ComboBox>(form, "cboBackgroundStyle").SelectedIndex = 2;
+                TestInstall.Get<TextBox>(form, "textWorkspaceGradColor1").Text = "#405060";
+                ColorDialog dialog = TestInstall.Get<ColorDialog>(form, "colorDialog1");
+                Timer timer = new Timer();
+                timer.Interval = 100;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f != form && f.Visible)
+                        {
+                            timer.Stop();
+                            dialog.Color = Color.FromArgb(0xAB, 0xCD, 0xEF);
+                            foreach (Control c in f.Controls)
+                                if (c is Button && c.Text == "OK")
+                                    ((Button)c).PerformClick();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                TestInstall.Call(TestInstall.Get<PictureBox>(form, "pbBackgroundGradColor1"), "OnClick", EventArgs.Empty);
+                Assert.Equal("#ABCDEF", TestInstall.Get<TextBox>(form, "textBackgroundGradColor1").Text);
+                Assert.Equal("#405060", TestInstall.Get<TextBox>(form, "textWorkspaceGradColor1").Text);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void DropShipOptionsFollowTheCheckbox()
         {
             frmWebSettings form = Open();

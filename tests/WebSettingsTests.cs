@@ -246,6 +246,22 @@ namespace RumpusControl.Tests
         }
 
         [Fact]
+        public void SavingADomainNameAgainReplacesItsFiles()
+        {
+            Setup();
+            File.WriteAllText(Templates + "/WFM.css", "body {}");
+            for (int i = 0; i < 2; i++)
+            {
+                frmSaveDomain save = new frmSaveDomain();
+                save.Show();
+                TestInstall.Get<TextBox>(save, "textDomain").Text = "Sales";
+                TestInstall.Call(save, "buttonSave_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal("body {}", File.ReadAllText(Templates + "/Sales/WFM.css"));
+            Assert.Equal("Sales", Read("Sales").domainName);
+        }
+
+        [Fact]
         public void SelectLanguageSavesItalianAsSeven()
         {
             Setup();
@@ -271,6 +287,51 @@ namespace RumpusControl.Tests
             {
                 language.Close();
                 Remove(laid);
+            }
+        }
+
+        [Fact]
+        public void SelectLanguageSkipsBlankPhraseLines()
+        {
+            Setup();
+            string file = TestInstall.Dir + "ApplicationFiles/Languages/WFMPhrases.nl.txt";
+            string before = File.ReadAllText(file);
+            File.WriteAllText(file, "Heading\n\n" + before);
+            frmSelectLanguage language = new frmSelectLanguage();
+            language.Tag = "Default";
+            try
+            {
+                language.Show();
+                TestInstall.Get<ComboBox>(language, "cboLanguage").SelectedItem = "Dutch";
+                TestInstall.Call(language, "btnSetLanguage_Click", null, EventArgs.Empty);
+                Assert.Contains("Welkom bij het webbestandsbeheer", File.ReadAllText(Templates + "/Default/WFM.html"));
+                Assert.Equal(2, Read("Default").interfaceLanguage);
+            }
+            finally
+            {
+                language.Close();
+                File.WriteAllText(file, before);
+            }
+        }
+
+        [Fact]
+        public void UploadHelpTextsKeepTheirPlaces()
+        {
+            Setup();
+            frmUploadHelp help = new frmUploadHelp();
+            help.Show();
+            TestInstall.Get<TextBox>(help, "textMacHelp").Text = "Select the files.\r\nThen click Upload.";
+            TestInstall.Call(help, "buttonOK_Click", null, EventArgs.Empty);
+            frmUploadHelp again = new frmUploadHelp();
+            again.Show();
+            try
+            {
+                Assert.Equal("Select the files. Then click Upload.", TestInstall.Get<TextBox>(again, "textMacHelp").Text);
+                Assert.StartsWith("On the file selection window", TestInstall.Get<TextBox>(again, "textPCHelp").Text);
+            }
+            finally
+            {
+                again.Close();
             }
         }
 
