@@ -105,7 +105,7 @@ namespace RumpusControl
             int indx = 0;
             for (indx = 0; indx < passwordLength; indx++)
             {
-                shuffled[indx] = allValidChars[rand.Next(allValidChars.Length)];
+                shuffled[indx] = passwordCharacters[rand.Next(passwordCharacters.Length)];
             }
 
             // randomly place at least one char from each character set
@@ -158,7 +158,8 @@ namespace RumpusControl
         // random source that draws every value from the cryptographic provider
         private class CryptoRandom : Random
         {
-            private readonly RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider();
+            // One provider serves every instance, so no generation leaves a provider to dispose.
+            private static readonly RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider();
 
             /// <summary>
             /// Only Next(int) is overridden; the other Random members keep the base behaviour, and

@@ -127,12 +127,17 @@ namespace RumpusControl.Tests
             TestInstall.Reset("passwdMustBeChars 10", "passwdMustIncCapital YES", "passwdMustIncLower YES",
                 "passwdMustIncNumber YES", "passwdMustIncSpecial YES");
             Common c = new Common();
+            int withMoreSpecials = 0;
             for (int i = 0; i < 1000; i++)
             {
                 string pw = RandomPasswordGenerator.Generate();
                 Assert.Equal(10, pw.Length);
                 Assert.Equal("OK", c.isPasswordAccecptable(pw, 10, true, true, true, true));
+                if (pw.IndexOfAny(RandomPasswordGenerator.specialChars.ToCharArray()) != pw.LastIndexOfAny(RandomPasswordGenerator.specialChars.ToCharArray()))
+                    withMoreSpecials++;
             }
+            // Every position may hold a special character, not only the one kept for it.
+            Assert.True(withMoreSpecials > 0);
         }
     }
 }
