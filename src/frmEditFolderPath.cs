@@ -6,10 +6,11 @@ namespace RumpusControl
     public partial class frmEditFolderPath : Form
     {
         /// <summary>
-        /// bCancel tells the caller whether to use newFolderPath. On cancel, newFolderPath is set
-        /// to an empty string.
+        /// bCancel tells the caller whether to use newFolderPath; it stays true unless OK is
+        /// clicked, so closing the window counts as cancel. On Cancel, newFolderPath is set to an
+        /// empty string.
         /// </summary>
-        public bool bCancel;
+        public bool bCancel = true;
         public string newFolderPath;
         public string currentFolderPath;
 

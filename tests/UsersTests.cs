@@ -99,6 +99,18 @@ namespace RumpusControl.Tests
         }
 
         [Fact]
+        public void FolderPathDialogClosedByTheWindowIsCancelled()
+        {
+            using (frmEditFolderPath dialog = new frmEditFolderPath())
+            {
+                dialog.currentFolderPath = "~\\Downloads\\";
+                using (WhenOpen(f => f is frmEditFolderPath, f => f.Close()))
+                    dialog.ShowDialog();
+                Assert.True(dialog.bCancel);
+            }
+        }
+
+        [Fact]
         public void EditPasswordChecksThePolicyKeys()
         {
             TestInstall.Reset("passwdMustBeChars 8", "passwdMustIncCapital YES", "passwdMustIncLower YES",
