@@ -23,9 +23,9 @@ namespace RumpusControl
 
         private void pbFolderSelect_Click(object sender, EventArgs e)
         {
-            folderBrowserDialog1.ShowDialog();
-            // A cancelled dialog leaves the path empty, so the existing text is kept.
-            if (folderBrowserDialog1.SelectedPath != "")
+            // A cancelled dialog keeps its last selection, so only OK takes the path and a cancel
+            // keeps the existing text.
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK && folderBrowserDialog1.SelectedPath != "")
             {
                 textTriggerPath.Text = folderBrowserDialog1.SelectedPath;
             }
@@ -159,10 +159,11 @@ namespace RumpusControl
             String sApplicationPath = System.Windows.Forms.Application.StartupPath + "\\ApplicationFiles\\";
             String sConfigPath = System.Windows.Forms.Application.StartupPath + "\\Config\\";
             string sFoldrTrigFilePath = sConfigPath + "Rumpus.ftd";
-            // Only the list is updated here, and nothing is selected. Every new trigger has the
-            // same name, so later edits and removals act on all of the "New Trigger" lines
-            // together.
-            lbTriggers.Items.Add("New Trigger");
+            // Only the list is updated here, and nothing is selected. Edits and removals find a
+            // trigger by its name, so each new trigger gets a name that no other trigger has.
+            string sNewName = "New Trigger";
+            for (int n = 2; lbTriggers.Items.Contains(sNewName); n++) { sNewName = "New Trigger " + n; }
+            lbTriggers.Items.Add(sNewName);
             StringBuilder sTriggerFileData = new StringBuilder();
             if (File.Exists(sFoldrTrigFilePath))
             {
@@ -174,7 +175,7 @@ namespace RumpusControl
             }
             // The record fields are name, path, action, notice and user, separated by tabs. The
             // notice and user are written as a single space, which matches no combo entry.
-            sTriggerFileData.Append("New Trigger" + "\t" + "C:\\Rumpus\\FTPRoot\\" + "\t" + "1" + "\t" + " " + "\t" + " " + "\n");
+            sTriggerFileData.Append(sNewName + "\t" + "C:\\Rumpus\\FTPRoot\\" + "\t" + "1" + "\t" + " " + "\t" + " " + "\n");
             File.WriteAllText(sFoldrTrigFilePath, sTriggerFileData.ToString());
         }
 

@@ -226,6 +226,75 @@ namespace RumpusControl.Tests
         }
 
         [Fact]
+        public void TwoNewFolderTriggersBothKept()
+        {
+            TestInstall.Reset();
+            File.WriteAllText(TestInstall.Config + "Rumpus.users", "bob\tpw\tYES\r");
+            AddNotice("Upload Mail", 0);
+            frmEventNotices f = Open("Upload Mail");
+            WhenOpen(o => o is frmFolderTriggers, o =>
+            {
+                TestInstall.Call(o, "pbAddTrigger_Click", null, EventArgs.Empty);
+                TestInstall.Call(o, "pbAddTrigger_Click", null, EventArgs.Empty);
+                Ctl<ListBox>(o, "lbTriggers").SelectedIndex = 0;
+                Ctl<TextBox>(o, "textTriggerPath").Text = "/srv/in/";
+                TestInstall.Call(o, "buttonOK_Click", null, EventArgs.Empty);
+            });
+            TestInstall.Call(f, "pbFolderTriggers_Click", null, EventArgs.Empty);
+            f.Close();
+            Assert.Equal(new[] { "New Trigger 2\tC:\\Rumpus\\FTPRoot\\\t1\t \t ", "New Trigger\t/srv/in/\t1\t\t" },
+                File.ReadAllLines(TestInstall.Config + "Rumpus.ftd"));
+        }
+
+        /// <summary>
+        /// Opens the trigger's folder browser and presses Cancel, or picks the home folder
+        /// ("Personal" under Desktop) and presses OK.
+        /// </summary>
+        static void BrowseFolder(Form triggers, string button)
+        {
+            WhenOpen(o => o.Text == "Browse For Folder", o =>
+            {
+                foreach (Control c in o.Controls)
+                    if (c is TreeView && button == "OK")
+                        ((TreeView)c).SelectedNode = ((TreeView)c).Nodes[0].Nodes[0];
+                foreach (Control c in o.Controls)
+                    if (c is Button && c.Text == button)
+                        ((Button)c).PerformClick();
+            });
+            TestInstall.Call(triggers, "pbFolderSelect_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void FolderTriggerPathKeptWhenBrowseCancelled()
+        {
+            TestInstall.Reset();
+            File.WriteAllText(TestInstall.Config + "Rumpus.users", "bob\tpw\tYES\r");
+            AddNotice("Upload Mail", 0);
+            frmEventNotices f = Open("Upload Mail");
+            string picked = null;
+            WhenOpen(o => o is frmFolderTriggers, o =>
+            {
+                TestInstall.Call(o, "pbAddTrigger_Click", null, EventArgs.Empty);
+                Ctl<ListBox>(o, "lbTriggers").SelectedIndex = 0;
+                Ctl<TextBox>(o, "textTriggerName").Text = "Incoming";
+                BrowseFolder(o, "OK");
+                picked = Ctl<TextBox>(o, "textTriggerPath").Text;
+                // The .NET dialog keeps a picked folder through a later cancel; Mono's keeps only
+                // a path set in code, so the pick is set again as .NET leaves it.
+                Ctl<FolderBrowserDialog>(o, "folderBrowserDialog1").SelectedPath = picked;
+                TestInstall.Call(o, "pbAddTrigger_Click", null, EventArgs.Empty);
+                Ctl<ListBox>(o, "lbTriggers").SelectedIndex = 1;
+                BrowseFolder(o, "Cancel");
+                TestInstall.Call(o, "buttonOK_Click", null, EventArgs.Empty);
+            });
+            TestInstall.Call(f, "pbFolderTriggers_Click", null, EventArgs.Empty);
+            f.Close();
+            Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.Personal), picked);
+            Assert.Equal(new[] { "Incoming\t" + picked + "\t1\t\t", "New Trigger\tC:\\Rumpus\\FTPRoot\\\t1\t\t" },
+                File.ReadAllLines(TestInstall.Config + "Rumpus.ftd"));
+        }
+
+        [Fact]
         public void AdminNoticesChosen()
         {
             TestInstall.Reset("AdminNoticeLowDiskSpace \"Disk Alert\"");
