@@ -99,7 +99,7 @@ namespace RumpusControl
             public NoticeDataFile DataFile;
         }
 
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Size = 1344)]
         public struct NoticeTypeStruct
         {
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
@@ -112,7 +112,8 @@ namespace RumpusControl
             public Int32 SendOneNotice;
             /// <summary>
             /// EMail is embedded directly rather than through NoticeUnion, so this struct only
-            /// carries the e-mail layout.
+            /// carries the e-mail fields; Size (32 + 4 + 4 + 1304, the largest NoticeUnion member,
+            /// NoticeDataFile) gives the native side room for a notice of any type.
             /// </summary>
             public NoticeEMail EMail;
         }
@@ -121,18 +122,18 @@ namespace RumpusControl
         public class NativeMethods
         {
             /// <summary>
-            /// The library is loaded from a fixed absolute path, so these calls fail when the
-            /// server is installed anywhere else.
+            /// The library is loaded from ApplicationFiles in the program's install folder,
+            /// wherever the server is installed.
             /// </summary>
-            [DllImport(@"C:\Rumpus\ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
+            [DllImport(@"ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
             public static extern void UN_CreateNotice(ref NoticeTypeStruct thisNotice, IntPtr File, IntPtr Address, IntPtr Username, IntPtr Userpass, int dateFormat, IntPtr transType, IntPtr session, int Size);
-            [DllImport(@"C:\Rumpus\ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
+            [DllImport(@"ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
             public static extern int UN_ProcessNotice(IntPtr completionStatus);
-            [DllImport(@"C:\Rumpus\ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
+            [DllImport(@"ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
             public static extern void UN_String2Notice(IntPtr NString, ref NoticeTypeStruct TheNotice);
-            [DllImport(@"C:\Rumpus\ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
+            [DllImport(@"ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
             public static extern void UN_Notice2String(IntPtr NString, ref NoticeTypeStruct TheNotice);
-            [DllImport(@"C:\Rumpus\ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
+            [DllImport(@"ApplicationFiles\RumpusDll.dll", CharSet = CharSet.Ansi)]
             public static extern void UN_SetHello(IntPtr helloCmd);
         }
         #endregion
