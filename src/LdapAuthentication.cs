@@ -56,9 +56,10 @@ namespace RumpusControl
 
                 // Each dotted label becomes a DC= part, so "corp.example.com" gives
                 // "DC=corp,DC=example,DC=com".
-                foreach (string part in adDomainValues)
+                for (int i = 0; i < adDomainValues.Length; i++)
                 {
-                    if (adDomainValues[adDomainValues.Length - 1].Equals(part))
+                    string part = adDomainValues[i];
+                    if (i == adDomainValues.Length - 1)
                     {
                         strDomain = strDomain + "DC=" + part;
                     }
@@ -86,34 +87,35 @@ namespace RumpusControl
 
                 // DirectoryEntry binds lazily, so wrong credentials only show up when FindOne runs
                 // and end in the catch blocks below.
-                DirectoryEntry entry = new DirectoryEntry("LDAP://" + path + containerCN + strDomain, adsUsername, adsPassword);
-
-                DirectorySearcher adsSearcher = new DirectorySearcher(entry);
-                adsSearcher.SearchScope = System.DirectoryServices.SearchScope.Subtree;
-                string LdapUserName = info.getConfigStringValue("LdapUserNameProperty");
-
-                // A configured attribute name replaces sAMAccountName; only the user name value is
-                // escaped, and the attribute name is inserted as given.
-                if (string.IsNullOrEmpty(LdapUserName))
+                using (DirectoryEntry entry = new DirectoryEntry("LDAP://" + path + containerCN + strDomain, adsUsername, adsPassword))
+                using (DirectorySearcher adsSearcher = new DirectorySearcher(entry))
                 {
-                    adsSearcher.Filter = "(sAMAccountName=" + EscapeLdapFilterValue(username) + ")";
-                }
-                else
-                {
-                    adsSearcher.Filter = "(" + LdapUserName + "=" + EscapeLdapFilterValue(username) + ")";
-                }
-                System.IO.File.AppendAllText("C:\\Rumpus\\Logs\\ADLog.txt", "Filter: " + adsSearcher.Filter);
-                string msg = "";
+                    adsSearcher.SearchScope = System.DirectoryServices.SearchScope.Subtree;
+                    string LdapUserName = info.getConfigStringValue("LdapUserNameProperty");
 
-                // The password is masked here, so the text shown or logged never holds it.
-                msg = "Directory Entry: LDAP://" + path + containerCN + strDomain + " " + adsUsername + " " + "********" + "\nFilter: (&(objectClass=User)(sAMAccountName=" + username + "))";
-                System.IO.File.AppendAllText("C:\\Rumpus\\Logs\\ADLog.txt", "msg: " + msg);
-                if (showSearch == true)
-                    MessageBox.Show(msg, "LDAP Debug", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // True needs a successful bind and at least one entry matching the filter anywhere
-                // under the container.
-                if (adsSearcher.FindOne() != null)
-                    return true;
+                    // A configured attribute name replaces sAMAccountName; only the user name value is
+                    // escaped, and the attribute name is inserted as given.
+                    if (string.IsNullOrEmpty(LdapUserName))
+                    {
+                        adsSearcher.Filter = "(sAMAccountName=" + EscapeLdapFilterValue(username) + ")";
+                    }
+                    else
+                    {
+                        adsSearcher.Filter = "(" + LdapUserName + "=" + EscapeLdapFilterValue(username) + ")";
+                    }
+                    System.IO.File.AppendAllText(Application.StartupPath + "\\Logs\\ADLog.txt", "Filter: " + adsSearcher.Filter);
+                    string msg = "";
+
+                    // The password is masked here, so the text shown or logged never holds it.
+                    msg = "Directory Entry: LDAP://" + path + containerCN + strDomain + " " + adsUsername + " " + "********" + "\nFilter: (&(objectClass=User)(sAMAccountName=" + username + "))";
+                    System.IO.File.AppendAllText(Application.StartupPath + "\\Logs\\ADLog.txt", "msg: " + msg);
+                    if (showSearch == true)
+                        MessageBox.Show(msg, "LDAP Debug", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // True needs a successful bind and at least one entry matching the filter anywhere
+                    // under the container.
+                    if (adsSearcher.FindOne() != null)
+                        return true;
+                }
             }
             catch (LdapException exc)
             {
@@ -138,16 +140,17 @@ namespace RumpusControl
         /// </summary>
         public string GetGroupsOld(string domain, string username, string pwd)
         {
-            string server = "172.16.155.129:389";
+            string server = domain + ":389";
             string adserver = domain;
             string adsUsername = domain + "\\" + username;
             string adsPassword = pwd;
             string[] adDomainValues = adserver.Split('.');
             string strDomain = string.Empty;
 
-            foreach (string part in adDomainValues)
+            for (int i = 0; i < adDomainValues.Length; i++)
             {
-                if (adDomainValues[adDomainValues.Length - 1].Equals(part))
+                string part = adDomainValues[i];
+                if (i == adDomainValues.Length - 1)
                 {
                     strDomain = strDomain + "DC=" + part;
                 }
@@ -157,47 +160,47 @@ namespace RumpusControl
                 }
             }
 
-            DirectoryEntry entry = new DirectoryEntry("LDAP://" + server + "/CN=Users," + strDomain, adsUsername, adsPassword);
-
-            DirectorySearcher adsSearcher = new DirectorySearcher(entry);
-
-            adsSearcher.Filter = "(cn=GROUPS)";
-            adsSearcher.PropertiesToLoad.Add("memberOf");
-
-            StringBuilder groupNames = new StringBuilder();
-
-            try
+            using (DirectoryEntry entry = new DirectoryEntry("LDAP://" + server + "/CN=Users," + strDomain, adsUsername, adsPassword))
+            using (DirectorySearcher adsSearcher = new DirectorySearcher(entry))
             {
-                SearchResult results = adsSearcher.FindOne();
+                adsSearcher.Filter = "(cn=GROUPS)";
+                adsSearcher.PropertiesToLoad.Add("memberOf");
 
-                int propertyCount = results.Properties["memberOf"].Count;
+                StringBuilder groupNames = new StringBuilder();
 
-                String dn;
-                int equalsIndex, commaIndex;
-
-                for (int propertyCounter = 0; propertyCounter < propertyCount; propertyCounter++)
+                try
                 {
-                    dn = (string)results.Properties["memberOf"][propertyCounter];
+                    SearchResult results = adsSearcher.FindOne();
 
-                    // For "CN=Admins,CN=Users,DC=corp" the text between the first "=" and the
-                    // first comma is "Admins", so the result gains "Admins|". A value with no "="
-                    // makes the whole method return null.
-                    equalsIndex = dn.IndexOf("=", 1);
-                    commaIndex = dn.IndexOf(",", 1);
-                    if (-1 == equalsIndex)
+                    int propertyCount = results.Properties["memberOf"].Count;
+
+                    String dn;
+                    int equalsIndex, commaIndex;
+
+                    for (int propertyCounter = 0; propertyCounter < propertyCount; propertyCounter++)
                     {
-                        return null;
-                    }
-                    groupNames.Append(dn.Substring((equalsIndex + 1), (commaIndex - equalsIndex) - 1));
-                    groupNames.Append("|");
-                }
+                        dn = (string)results.Properties["memberOf"][propertyCounter];
 
+                        // For "CN=Admins,CN=Users,DC=corp" the text between the first "=" and the
+                        // first comma is "Admins", so the result gains "Admins|". A value with no "="
+                        // makes the whole method return null.
+                        equalsIndex = dn.IndexOf("=", 1);
+                        commaIndex = dn.IndexOf(",", 1);
+                        if (-1 == equalsIndex)
+                        {
+                            return null;
+                        }
+                        groupNames.Append(dn.Substring((equalsIndex + 1), (commaIndex - equalsIndex) - 1));
+                        groupNames.Append("|");
+                    }
+
+                }
+                catch (System.Exception ex)
+                {
+                    throw new System.Exception("Error obtaining group names. " + ex.Message);
+                }
+                return groupNames.ToString();
             }
-            catch (System.Exception ex)
-            {
-                throw new System.Exception("Error obtaining group names. " + ex.Message);
-            }
-            return groupNames.ToString();
 
         }
 
@@ -217,9 +220,10 @@ namespace RumpusControl
             string strDomain = string.Empty;
             string data = "";
 
-            foreach (string part in adDomainValues)
+            for (int i = 0; i < adDomainValues.Length; i++)
             {
-                if (adDomainValues[adDomainValues.Length - 1].Equals(part))
+                string part = adDomainValues[i];
+                if (i == adDomainValues.Length - 1)
                 {
                     strDomain = strDomain + "DC=" + part;
                 }
@@ -229,23 +233,23 @@ namespace RumpusControl
                 }
             }
 
-            DirectoryEntry entry = new DirectoryEntry("LDAP://" + path + "/CN=Users," + strDomain, adsUsername, adsPassword);
-
-            DirectorySearcher adsSearcher = new DirectorySearcher(entry);
-
-            adsSearcher.Filter = "(sAMAccountName=" + EscapeLdapFilterValue(username) + ")";
-            adsSearcher.PropertiesToLoad.Add(propname);
-
-            SearchResult result = adsSearcher.FindOne();
-
-            if (result != null)
+            using (DirectoryEntry entry = new DirectoryEntry("LDAP://" + path + "/CN=Users," + strDomain, adsUsername, adsPassword))
+            using (DirectorySearcher adsSearcher = new DirectorySearcher(entry))
             {
-                if (result.Properties[propname].Count > 0)
+                adsSearcher.Filter = "(sAMAccountName=" + EscapeLdapFilterValue(username) + ")";
+                adsSearcher.PropertiesToLoad.Add(propname);
+
+                SearchResult result = adsSearcher.FindOne();
+
+                if (result != null)
                 {
-                    data = result.Properties[propname][0].ToString();
+                    if (result.Properties[propname].Count > 0)
+                    {
+                        data = result.Properties[propname][0].ToString();
+                    }
                 }
+                return data;
             }
-            return data;
         }
 
         /// <summary>
