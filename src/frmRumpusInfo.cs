@@ -163,7 +163,7 @@ namespace RumpusControl
             string[] split;
             // read in config file - each string is a line in the file - we are looking for the one that defines SuperUser
             String[] lines = File.ReadAllLines(cfgFile);
-            String lastConnectTime = "";
+            String superUser = "";
             foreach (String l in lines)
             {
                 // Every matching line overwrites the result, so the last line containing
@@ -172,11 +172,11 @@ namespace RumpusControl
                 if (l.Contains("SuperUser"))
                 {
                     split = l.Split(' ');
-                    lastConnectTime = split[1].Replace(@"""", "");
+                    superUser = split[1].Replace(@"""", "");
                 }
             }
 
-            return lastConnectTime;
+            return superUser;
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace RumpusControl
             string[] split;
             // read in config file - each string is a line in the file - we are looking for the one that defines WebServerPort
             String[] lines = File.ReadAllLines(cfgFile);
-            String lastConnectTime = "";
+            String webPort = "";
             foreach (String l in lines)
             {
                 if (l.Contains("WebServerPort"))
@@ -203,11 +203,11 @@ namespace RumpusControl
                     // The value is taken as the second space-separated token as it stands; the
                     // file is reread on every call.
                     split = l.Split(' ');
-                    lastConnectTime = split[1];
+                    webPort = split[1];
                 }
             }
 
-            return lastConnectTime;
+            return webPort;
         }
 
 
