@@ -341,7 +341,7 @@ namespace RumpusControl
             string[] stringSeparators = new string[] { " " };
             string[] result;
             System.IO.StreamReader file;
-            string tLine, tLevel = "";
+            string tLine, tLogDir = "";
             using (file = new System.IO.StreamReader(CONFIG_FILE))
             {
                 while ((tLine = file.ReadLine()) != null)
@@ -349,15 +349,15 @@ namespace RumpusControl
                     if (tLine.Contains("LogDirectory"))
                     {
                         result = tLine.Split(stringSeparators, 2, StringSplitOptions.None);
-                        tLevel = result[1];
-                        tLevel = tLevel.Replace("\"", "");
+                        tLogDir = result[1];
+                        tLogDir = tLogDir.Replace("\"", "");
                     }
                 }
             }
             // Ensures a trailing backslash so callers can join the file name by concatenation;
             // with no entry the result is just "\\".
-            if (!tLevel.EndsWith("\\")) tLevel += "\\";
-            return tLevel;
+            if (!tLogDir.EndsWith("\\")) tLogDir += "\\";
+            return tLogDir;
         }
 
 
