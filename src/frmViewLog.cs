@@ -371,9 +371,8 @@ namespace RumpusControl
             {
                 Common myCommon = new Common();
                 string results = "";
-                int resultCode = 0;
 
-                myCommon.RCTL_Command("reloadprefs", ref results, resultCode);
+                myCommon.RCTL_Command("reloadprefs", ref results, 0);
                 this.txtLogFile.Focus();
             } else
             {
