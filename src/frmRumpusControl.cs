@@ -421,8 +421,8 @@ namespace RumpusControl
 
             string phraseFileName = "";
             string messageFileName = "";
-            string languageFileName = Application.StartupPath + "\\ApplicationFiles\\Languages\\";
-            string modernFileName = Application.StartupPath + "\\ApplicationFiles\\Modern\\";
+            string languageDir = Application.StartupPath + "\\ApplicationFiles\\Languages\\";
+            string modernDir = Application.StartupPath + "\\ApplicationFiles\\Modern\\";
             foreach (string dFile in domainFiles)
             {
                 var FileName = Path.GetFileName(dFile);
@@ -493,12 +493,12 @@ namespace RumpusControl
                     }
                     // The Modern templates are copied into the domain's template folder first. The
                     // replacements below then edit those copies in place.
-                    cm.RCopy(modernFileName, templateDir);
+                    cm.RCopy(modernDir, templateDir);
 
                     string[] htmlTemplates = Directory.GetFiles(templateDir, "*.html");
                     foreach (string htmlTemplate in htmlTemplates)
                     {
-                        var phraseList = File.ReadAllLines(languageFileName + phraseFileName);
+                        var phraseList = File.ReadAllLines(languageDir + phraseFileName);
                         var templateContents = File.ReadAllText(htmlTemplate);
                         foreach (var phrase in phraseList)
                         {
@@ -515,7 +515,7 @@ namespace RumpusControl
                     string[] jsTemplates = Directory.GetFiles(templateDir, "*.js");
                     foreach (string jsTemplate in jsTemplates)
                     {
-                        var phraseList = File.ReadAllLines(languageFileName + phraseFileName);
+                        var phraseList = File.ReadAllLines(languageDir + phraseFileName);
                         var templateContents = File.ReadAllText(jsTemplate);
                         foreach (var phrase in phraseList)
                         {
@@ -528,7 +528,7 @@ namespace RumpusControl
 
                     // Messages.txt in the template folder is overwritten with the chosen
                     // language's file each time.
-                    System.IO.File.Copy(languageFileName + messageFileName, templateDir + "Messages.txt", true);
+                    System.IO.File.Copy(languageDir + messageFileName, templateDir + "Messages.txt", true);
                 }
             }
 
@@ -544,8 +544,8 @@ namespace RumpusControl
             VirtualDomains vd = new VirtualDomains();
             VirtualDomains.DomainRec tempDomain = new VirtualDomains.DomainRec();
             tempDomain = vd.VD_SetDefault(false);
-            string exePath = Application.StartupPath + "\\Config\\";
-            string curDomain = exePath + domainName;
+            string confDir = Application.StartupPath + "\\Config\\";
+            string curDomain = confDir + domainName;
             string nuStr = File.ReadAllText(curDomain);
             // The domain file is wrapped in a root element so it parses as one XML document. Every
             // '&' is escaped because a bare '&' would stop the parse.
@@ -569,8 +569,8 @@ namespace RumpusControl
             VirtualDomains vd = new VirtualDomains();
             VirtualDomains.DomainRec tempDomain = new VirtualDomains.DomainRec();
             tempDomain = vd.VD_SetDefault(false);
-            string exePath = Application.StartupPath + "\\Config\\";
-            string curDomain = exePath + domainName;
+            string confDir = Application.StartupPath + "\\Config\\";
+            string curDomain = confDir + domainName;
             string nuStr = File.ReadAllText(curDomain);
             nuStr = "<rumpusxml>" + nuStr + "</rumpusxml>";
             nuStr = nuStr.Replace("&", "&amp;");
