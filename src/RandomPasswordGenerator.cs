@@ -30,13 +30,13 @@ namespace RumpusControl
         public static string Generate()
         {
             Common info = new Common();
-            string str1 = info.getConfigStringValue("passwdMustIncSpecial");
-            string str2 = info.getConfigStringValue("passwdMustBeChars");
+            string mustIncSpecial = info.getConfigStringValue("passwdMustIncSpecial");
+            string mustBeChars = info.getConfigStringValue("passwdMustBeChars");
             int passwordLength = 8;
 
-            if (!string.IsNullOrEmpty(str2))
+            if (!string.IsNullOrEmpty(mustBeChars))
             {
-                passwordLength = int.Parse(str2);
+                passwordLength = int.Parse(mustBeChars);
             }
 
             if (passwordLength < 8)
@@ -44,7 +44,7 @@ namespace RumpusControl
                 passwordLength = 8;
             }
 
-            if (str1 == "YES")
+            if (mustIncSpecial == "YES")
             {
                 return Generate(passwordLength, PASSWORD_CHARS_ALL);
             }
@@ -85,7 +85,7 @@ namespace RumpusControl
         private static string GeneratePassword(int passwordLength, string passwordCharacters)
         {
             Common info = new Common();
-            string str1 = info.getConfigStringValue("passwdMustIncSpecial");
+            string mustIncSpecial = info.getConfigStringValue("passwdMustIncSpecial");
 
             if (passwordLength < 0)
             {
@@ -129,7 +129,7 @@ namespace RumpusControl
             shuffled[indx] = numChars[rand.Next(numChars.Length)];
 
 
-            if (str1 == "YES")
+            if (mustIncSpecial == "YES")
             {
 
                 indx += 1;
