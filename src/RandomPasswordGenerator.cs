@@ -32,16 +32,16 @@ namespace RumpusControl
             Common info = new Common();
             string mustIncSpecial = info.getConfigStringValue("passwdMustIncSpecial");
             string mustBeChars = info.getConfigStringValue("passwdMustBeChars");
-            int passwordLength = 8;
+            int passwordLength = DEFAULT_PASSWORD_LENGTH;
 
             if (!string.IsNullOrEmpty(mustBeChars))
             {
                 passwordLength = int.Parse(mustBeChars);
             }
 
-            if (passwordLength < 8)
+            if (passwordLength < DEFAULT_PASSWORD_LENGTH)
             {
-                passwordLength = 8;
+                passwordLength = DEFAULT_PASSWORD_LENGTH;
             }
 
             if (mustIncSpecial == "YES")
