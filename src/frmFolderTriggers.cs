@@ -224,16 +224,16 @@ namespace RumpusControl
                     // and each of those calls updateTrigger to rewrite this trigger's line.
                     textTriggerName.Text = v[0];
                     textTriggerPath.Text = v[1];
-                    int s = 1;
-                    bool success = Int32.TryParse(v[2], out s);
+                    int action = 1;
+                    bool success = Int32.TryParse(v[2], out action);
                     if (!success)
                     {
-                        s = 1; //Set to a default
+                        action = 1; //Set to a default
                     }
                     // The action is stored 1-based and the combo index is 0-based. For example, a
                     // stored "2" selects index 1, "File Download". A value that does not parse
                     // falls back to 1, "File Upload".
-                    cboAction.SelectedIndex = s - 1;
+                    cboAction.SelectedIndex = action - 1;
                     // IndexOf returns -1 for a stored value that is not in the list, such as the
                     // single space that a new trigger is written with. That leaves the combo with
                     // no selection.
@@ -252,11 +252,11 @@ namespace RumpusControl
         private void updateTrigger(string triggerName)
         {
             if (lbTriggers.SelectedIndex == -1) { return; }
-            int i = 1;
+            int action = 1;
             // This is the inverse of the load mapping. No selection is saved as 1, and index 1 is
             // saved as 2.
-            if (cboAction.SelectedIndex == -1) { i = 1; } else { i = cboAction.SelectedIndex + 1; }
-            string data = textTriggerName.Text + "\t" + textTriggerPath.Text + "\t" + i + "\t" + cboNotice.SelectedItem + "\t" + cboUsers.SelectedItem;
+            if (cboAction.SelectedIndex == -1) { action = 1; } else { action = cboAction.SelectedIndex + 1; }
+            string data = textTriggerName.Text + "\t" + textTriggerPath.Text + "\t" + action + "\t" + cboNotice.SelectedItem + "\t" + cboUsers.SelectedItem;
             String sApplicationPath = System.Windows.Forms.Application.StartupPath + "\\ApplicationFiles\\";
             String sConfigPath = System.Windows.Forms.Application.StartupPath + "\\Config\\";
             String sFoldrTrigPath = sConfigPath + "Rumpus.ftd";
@@ -305,8 +305,8 @@ namespace RumpusControl
             updateTrigger(lbTriggers.GetItemText(lbTriggers.SelectedItem));
             //Tell the server to reload folder triggers
             Common c = new Common();
-            string strRelay = "";
-            c.RCTL_Command("reloadfoldertriggers", ref strRelay, 256);
+            string strReply = "";
+            c.RCTL_Command("reloadfoldertriggers", ref strReply, 256);
             this.Close();
         }
 
