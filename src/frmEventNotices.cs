@@ -99,9 +99,9 @@ namespace RumpusControl
                     "Event Notice Required", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
-            frmFolderTriggers fA = new frmFolderTriggers();
-            fA.ShowDialog();
-            fA.Dispose();
+            frmFolderTriggers triggersDialog = new frmFolderTriggers();
+            triggersDialog.ShowDialog();
+            triggersDialog.Dispose();
         }
         #endregion
         #region New Notice Creation
@@ -435,11 +435,11 @@ namespace RumpusControl
         private void buttonSaveBatchfile_Click(object sender, EventArgs e)
         {
             string n = lbNotices.GetItemText(lbNotices.SelectedItem);
-            string o = textBatchFile.Text;
-            o = o.Replace("\r\n", "\n").Replace('\r', '\n');
-            string nc = "2" + "\t" + "N" + "\t" + o;
+            string command = textBatchFile.Text;
+            command = command.Replace("\r\n", "\n").Replace('\r', '\n');
+            string notice = "2" + "\t" + "N" + "\t" + command;
             Common c = new Common();
-            c.updateEventNotice(nc, n);
+            c.updateEventNotice(notice, n);
         }
 
         /// <summary>
@@ -453,8 +453,8 @@ namespace RumpusControl
             string n = lbNotices.GetItemText(lbNotices.SelectedItem);
 
             string s = "5" + "\t";
-            string o = textDataFileFormat.Text;
-            o = o.Replace("\r\n", "\n").Replace('\r', '\n');
+            string content = textDataFileFormat.Text;
+            content = content.Replace("\r\n", "\n").Replace('\r', '\n');
 
             if (rbDataFileUploadFolder.Checked)
             {
@@ -471,7 +471,7 @@ namespace RumpusControl
             }
             else
             {
-                s = s + "1" + "\t" + textCustomFileExtension.Text + "\t" + o;
+                s = s + "1" + "\t" + textCustomFileExtension.Text + "\t" + content;
             }
             Common c = new Common();
             c.updateEventNotice(s, n);
@@ -607,7 +607,7 @@ namespace RumpusControl
 
             Common c = new Common();
 
-            string hc = c.getConfigStringValue("SMTPHello");
+            string smtpHello = c.getConfigStringValue("SMTPHello");
             NoticeTypeStruct theNotice;
             theNotice = new NoticeTypeStruct();
             theNotice.Name = lbNotices.GetItemText(lbNotices.SelectedItem);
@@ -652,7 +652,7 @@ namespace RumpusControl
             // "YES".
             cmdString = "SMTPtest" + "\t" + s + "\t" +
                 textUsername.Text + "\t" + textPassword.Text + "\t" + textMailTo.Text + "\t" + textMailFrom.Text + "\t" +
-                hostString + "\t" + hc + "\t" + textSubject.Text + "\t" + lbNotices.GetItemText(lbNotices.SelectedItem) + "\t";
+                hostString + "\t" + smtpHello + "\t" + textSubject.Text + "\t" + lbNotices.GetItemText(lbNotices.SelectedItem) + "\t";
 
             if (c.getConfigStringValue("MailUsesTLS") == "YES")
                 cmdString += "T";
