@@ -679,9 +679,7 @@ namespace RumpusControl
                 else
                 {
                     string[] errValues = sReturn.Split('\t');
-                    string cp = errValues[0];
-                    string m = errValues[1];
-                    MessageBox.Show(m, cp, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(errValues[1], errValues[0], MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
             }
         }
