@@ -19,9 +19,9 @@ namespace RumpusControl
         }
 
         /// <summary>
-        /// Designer code, in five parts run in order: this first part creates every control,
-        /// suspends layout, and lays out the top bar, the tab control, the Display page and the
-        /// Workspace group; parts 2 to 5 lay out the rest and resume layout.
+        /// Designer code: this method creates every control, suspends layout, and lays out the top
+        /// bar, the tab control, the Display page and the Workspace group; the four methods it calls
+        /// at the end, in order, lay out the other pages and the form and resume layout.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1074,7 +1074,7 @@ namespace RumpusControl
             labelBorderColor.TabIndex = 31;
             labelBorderColor.Text = "Border Color:";
             // 
-            // cboDateFormat (its block is in part 2)
+            // cboDateFormat (its block is in InitializeDisplayHeaderAndLoginPages)
             // 
             cboDateFormat.Items.AddRange(new object[] {
             "MM/DD/YYYY",
@@ -1106,10 +1106,10 @@ namespace RumpusControl
             gbBackground.Controls.Add(labelBackgroundGradStyle);
             gbBackground.Controls.Add(pbBackgroundGradColor2);
             gbBackground.Controls.Add(buttonBackgroundGradColor2);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeDisplayHeaderAndLoginPages();
+            InitializeListingsAndFileActionsPages();
+            InitializeGeneralActionsUploadsAndGuestsPages();
+            InitializeThumbnailsPageAndForm();
         }
     }
 }

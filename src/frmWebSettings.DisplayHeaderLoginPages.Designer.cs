@@ -1,6 +1,6 @@
 namespace RumpusControl {
     public partial class frmWebSettings : System.Windows.Forms.Form {
-        private void InitializeComponentPart2()
+        private void InitializeDisplayHeaderAndLoginPages()
         {
             this.gbBackground.Controls.Add(this.textBackgroundGradColor2);
             this.gbBackground.Controls.Add(this.labelBackgroundGrad2);

@@ -1,6 +1,6 @@
 namespace RumpusControl {
     partial class frmWebSettings {
-        private void InitializeComponentPart4() {
+        private void InitializeGeneralActionsUploadsAndGuestsPages() {
 
             //
             // textButtonBackBottom

@@ -2,7 +2,7 @@ namespace RumpusControl
 {
     public partial class frmWebSettings : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeListingsAndFileActionsPages()
         {
             /* 
              * pbLoginFooterImageRight

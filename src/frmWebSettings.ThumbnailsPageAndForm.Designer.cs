@@ -13,7 +13,7 @@ namespace RumpusControl
         /// Ends suspended layout and control initialisation; clicking the thumbnail colour swatch
         /// also opens the colour picker.
         /// </summary>
-        void InitializeComponentPart5()
+        void InitializeThumbnailsPageAndForm()
         {
             labelMaxImageWidth.TabIndex = 23;
             labelMaxImageWidth.Text = "Maximum Image Width:";
