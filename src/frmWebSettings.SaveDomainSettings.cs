@@ -693,10 +693,10 @@ namespace RumpusControl
                         if (fileTBButton[x] != null)
                         {
                             string[] tags = fileTBButton[x].Tag.ToString().Split(Convert.ToChar("|"));
-                            int colors, icon, task;
+                            int folderTask, icon, task;
                             task = Convert.ToInt32(tags[1]); icon = Convert.ToInt32(tags[2]);
-                            colors = Convert.ToInt32(tags[3]);
-                            currSettings.foldActionTask[x] = colors;
+                            folderTask = Convert.ToInt32(tags[3]);
+                            currSettings.foldActionTask[x] = folderTask;
                             currSettings.foldActionIcon[x] = icon;
                             // In toolbar mode the file action and the folder action share one
                             // icon.
@@ -704,7 +704,7 @@ namespace RumpusControl
                             currSettings.fileActionTask[x] = task;
                             // Toolbar labels are fixed English strings chosen by task code. Codes
                             // 4, 14 and 15 all download. Any code not listed gets an empty label.
-                            switch (colors)
+                            switch (folderTask)
                             {
                                 case 1:
                                     currSettings.foldActionLabel[x] = "Move Into Folder";
