@@ -746,17 +746,17 @@ namespace RumpusControl
         private void setActionButtons(VirtualDomains.DomainRec domain)
         {
             // File Actions
-            int top, top2, s;
-            top = 20;
-            top2 = 20;
-            s = 0;
+            int fileTop, folderTop, fileCount;
+            fileTop = 20;
+            folderTop = 20;
+            fileCount = 0;
             // There are always eight action slots, matching the eight-element button arrays. A
             // slot is skipped when its label is null or empty. In that case the array entry stays
             // null for that slot.
             for (int x = 0; x < 8; x++) {
                 if (!String.IsNullOrEmpty(domain.fileActionLabel[x])) {
                     fileButton[x] = new RadioButton();
-                    fileButton[x].Top = top;
+                    fileButton[x].Top = fileTop;
                     fileButton[x].Left = 10;
                     fileButton[x].Text = domain.fileActionLabel[x];
                     fileButton[x].TextAlign = ContentAlignment.MiddleCenter;
@@ -772,15 +772,15 @@ namespace RumpusControl
                     fileButton[x].ImageAlign = ContentAlignment.MiddleLeft;
                     setButtonImage(ref fileButton[x]);
                     fileButtons.Add(fileButton[x]);
-                    // fileButtons[s] is the button just added, because s equals the count of file
-                    // buttons added before this one.
-                    gbActionMenu.Controls.Add(fileButtons[s]);
-                    top = top + 30;
-                    s = s + 1;
+                    // fileButtons[fileCount] is the button just added, because fileCount equals the count
+                    // of file buttons added before this one.
+                    gbActionMenu.Controls.Add(fileButtons[fileCount]);
+                    fileTop = fileTop + 30;
+                    fileCount = fileCount + 1;
                 }
                 if (!String.IsNullOrEmpty(domain.foldActionLabel[x])) {
                     folderButton[x] = new RadioButton();
-                    folderButton[x].Top = top2;
+                    folderButton[x].Top = folderTop;
                     folderButton[x].Left = 10;
                     folderButton[x].Width = 160;
                     folderButton[x].Text = domain.foldActionLabel[x];
@@ -792,7 +792,7 @@ namespace RumpusControl
                     folderButton[x].ImageAlign = ContentAlignment.MiddleLeft;
                     setButtonImage(ref folderButton[x]);
                     folderButtons.Add(folderButton[x]);
-                    top2 = top2 + 30;
+                    folderTop = folderTop + 30;
                 }
             }
             chkFileMenu.Checked = true;
