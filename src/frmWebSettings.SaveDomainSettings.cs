@@ -851,8 +851,7 @@ namespace RumpusControl
             Common Utils = new Common();
             // The folder comes from the config setting that saveDomainSettings also reads. An
             // empty or missing path makes Process.Start throw.
-            string Folder = Utils.getConfigStringValue("WFMTemplatesFolder");
-            System.Diagnostics.Process.Start(Folder);
+            System.Diagnostics.Process.Start(Utils.getConfigStringValue("WFMTemplatesFolder"));
         }
 
         private void buttonMutilFileHelp_Click(object sender, EventArgs e)
