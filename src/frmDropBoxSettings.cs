@@ -18,10 +18,10 @@ namespace RumpusControl
 
         private void buttonDone_Click(object sender, EventArgs e)
         {
-            string temp = "";
+            string reply = "";
             // Settings were already written as they were edited. This command makes the server
             // pick them up before the dialog closes.
-            cLib.RCTL_Command("reloadprefs", ref temp, 256);
+            cLib.RCTL_Command("reloadprefs", ref reply, 256);
             Close();
         }
 
@@ -53,8 +53,8 @@ namespace RumpusControl
                 cboUCForms.Items.Add(s);
             }
 
-            List<string>    evt = cLib.getNoticeList();
-            foreach(string s in evt)
+            List<string>    noticeList = cLib.getNoticeList();
+            foreach(string s in noticeList)
             {
                 // Empty names are skipped so neither notice list offers a blank entry. Both lists
                 // get the same items in the same order.
