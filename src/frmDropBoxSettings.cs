@@ -157,8 +157,7 @@ namespace RumpusControl
             if (bInitialLoad == true) return;
             // Stored wrapped in double quotes, e.g. DropBox becomes "DropBox". The YES/NO flags
             // are written without quotes.
-            string tmPath = "\"" + textDBAccessKeyword.Text + "\"";
-            cLib.updateConfigFile("DropBoxAccessURL", tmPath);
+            cLib.updateConfigFile("DropBoxAccessURL", "\"" + textDBAccessKeyword.Text + "\"");
         }
 
         private void cbEnableDropBox_CheckedChanged(object sender, EventArgs e)
@@ -181,15 +180,13 @@ namespace RumpusControl
         private void textDestFolder_TextChanged(object sender, EventArgs e)
         {
             if (bInitialLoad == true) return;
-            string tmPath = "\"" + textDestFolder.Text + "\"";
-            cLib.updateConfigFile("DropBoxDestFolder", tmPath);
+            cLib.updateConfigFile("DropBoxDestFolder", "\"" + textDestFolder.Text + "\"");
         }
 
         private void cboUCForms_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (bInitialLoad == true) return;
-            string tmPath = "\"" + cboUCForms.Text + "\"";
-            cLib.updateConfigFile("DropBoxUCForm", tmPath);
+            cLib.updateConfigFile("DropBoxUCForm", "\"" + cboUCForms.Text + "\"");
         }
 
         private void cbRequireFiles_CheckedChanged(object sender, EventArgs e)
@@ -208,15 +205,13 @@ namespace RumpusControl
         private void cboEventNotice1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (bInitialLoad == true) return;
-            string tmPath = "\"" + cboEventNotice1.Text + "\"";
-            cLib.updateConfigFile("DropBoxEventNotice1", tmPath);
+            cLib.updateConfigFile("DropBoxEventNotice1", "\"" + cboEventNotice1.Text + "\"");
         }
 
         private void cboEventNotice2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (bInitialLoad == true) return;
-            string tmPath = "\"" + cboEventNotice2.Text + "\"";
-            cLib.updateConfigFile("DropBoxEventNotice2", tmPath);
+            cLib.updateConfigFile("DropBoxEventNotice2", "\"" + cboEventNotice2.Text + "\"");
         }
 
         private void textDisplayBefore_TextChanged(object sender, EventArgs e)
