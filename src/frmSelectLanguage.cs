@@ -82,9 +82,9 @@ namespace RumpusControl
 			r = aDomain.VD_SetDefault(false);
 
 			// Load the domain information
-			string h = Application.StartupPath + "\\Config\\";
-			string m = h + this.Tag.ToString() + ".domain";
-			string buf = File.ReadAllText(m);
+			string configFolder = Application.StartupPath + "\\Config\\";
+			string domainFile = configFolder + this.Tag.ToString() + ".domain";
+			string buf = File.ReadAllText(domainFile);
 
 			// Wrapped in one root element so the buffer parses as a single XML document. Bare
 			// ampersands are escaped because XML rejects them.
@@ -112,9 +112,9 @@ namespace RumpusControl
 			r = aDomain.VD_SetDefault(false);
 
 			// Load the domain information
-			string h = Application.StartupPath + "\\Config\\";
-			string m = h + this.Tag.ToString() + ".domain";
-			string buf = File.ReadAllText(m);
+			string configFolder = Application.StartupPath + "\\Config\\";
+			string domainFile = configFolder + this.Tag.ToString() + ".domain";
+			string buf = File.ReadAllText(domainFile);
 
 			buf = "<rumpusxml>" + buf + "</rumpusxml>";
 			buf = buf.Replace("&", "&amp;");
@@ -138,9 +138,9 @@ namespace RumpusControl
 			r = aDomain.VD_SetDefault(false);
 
 			// Load the domain information
-			string h = Application.StartupPath + "\\Config\\";
-			string m = h + this.Tag.ToString() + ".domain";
-			string buf = File.ReadAllText(m);
+			string configFolder = Application.StartupPath + "\\Config\\";
+			string domainFile = configFolder + this.Tag.ToString() + ".domain";
+			string buf = File.ReadAllText(domainFile);
 
 			buf = "<rumpusxml>" + buf + "</rumpusxml>";
 			buf = buf.Replace("&", "&amp;");
