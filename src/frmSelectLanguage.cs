@@ -93,9 +93,7 @@ namespace RumpusControl
 
 			r = aDomain.VD_LoadDomainFromBuffer(buf);
 
-            string lang = r.interfaceLanguage.ToString();
-
-            return lang;
+            return r.interfaceLanguage.ToString();
         }
 
 		/// <summary>
