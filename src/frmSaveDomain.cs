@@ -77,7 +77,6 @@ namespace RumpusControl
 			replaceTokens(newDomainFolder);
 
 
-			Common stuff = new Common();
 			VirtualDomains aDomain = new VirtualDomains();
 			VirtualDomains.DomainRec r;
 			r = new VirtualDomains.DomainRec();
