@@ -436,10 +436,10 @@ namespace RumpusControl
             // return date string
             string result = "";
             string confDir = Application.StartupPath + @"\LetsEncrypt";
-            string myDomain = confDir + "\\" + RumpusControl.Properties.Settings.Default.LE_DomainName + "\\cert.pem";
+            string certFile = confDir + "\\" + RumpusControl.Properties.Settings.Default.LE_DomainName + "\\cert.pem";
 
             X509CertificateParser parser = new X509CertificateParser();
-            X509Certificate cert = parser.ReadCertificate(System.IO.File.ReadAllBytes(myDomain));
+            X509Certificate cert = parser.ReadCertificate(System.IO.File.ReadAllBytes(certFile));
             // ToShortDateString follows the current culture, so the label format varies with the
             // machine's regional settings.
             result = cert.NotAfter.ToShortDateString();
@@ -707,7 +707,7 @@ namespace RumpusControl
             string certFile = "";
             string certKEY = "";
 
-            //check for myDomain
+            //check for domainName
             domainName = textDomain.Text;
             if (!String.IsNullOrEmpty(domainName)) {
                 confDir = confDir + domainName + "\\";
