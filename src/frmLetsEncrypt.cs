@@ -112,10 +112,8 @@ namespace RumpusControl
                 // "12345". A path with fewer than three slashes throws IndexOutOfRangeException,
                 // which the catch below reports as a failed creation even though the account
                 // already exists on the server.
-                string result = account.Location.AbsolutePath;
-                var tokens = result.Split('/');
-                var idStr = tokens[3];
-                labelAccountID.Text = idStr;
+                var tokens = account.Location.AbsolutePath.Split('/');
+                labelAccountID.Text = tokens[3];
                 MessageBox.Show("Your Let's Encrypt account has been created.", "Account Created", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 // Settings are saved only after the server has accepted the account, so a failed
@@ -463,13 +461,11 @@ namespace RumpusControl
             IKey key = null;
 
             // Confirm Domain Name
-            string critMsg = "";
             string logMsg = "";
             string extraMsg = "";
             DialogResult answerRead;
 
             // Check for Domain Name
-            critMsg = textDomain.Text;
             if (textDomain.Text.Length < 1) {
                 MessageBox.Show("The server domain name, which is accessible to outside clients on the standard HTTP port 80, must be supplied.", "Domain Name Required", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -669,8 +665,7 @@ namespace RumpusControl
                     return;
                 }
                 X509Certificate cert = parser.ReadCertificate(System.IO.File.ReadAllBytes(Application.StartupPath + @"\Config\Rumpus.cert"));
-                byte[] bytes = cert.GetEncoded(); 
-                await acme.RevokeCertificate(bytes);
+                await acme.RevokeCertificate(cert.GetEncoded());
 
                 logMsg = "Let's Encrypt cert revoked for " + RumpusControl.Properties.Settings.Default.LE_EmailAddress;
                 rCommon.LE_Log(logMsg, 0);
