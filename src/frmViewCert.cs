@@ -111,7 +111,7 @@ namespace RumpusControl
         private void btnAppendCert_Click(object sender, EventArgs e)
         {
             string CONFIG_PATH = Application.StartupPath + "\\Config\\";
-            string RumpusCert = CONFIG_PATH + "RumpusIntermediate.cert";
+            string RumpusIntermediateCert = CONFIG_PATH + "RumpusIntermediate.cert";
 
             this.openFileDialog1.DefaultExt = "cert";
             this.openFileDialog1.FileName = "";
@@ -122,11 +122,11 @@ namespace RumpusControl
             {
                 // Copy without overwrite throws if the temporary file is still present, for
                 // example after an earlier failure left it behind.
-                File.Copy(this.openFileDialog1.FileName, RumpusCert);
+                File.Copy(this.openFileDialog1.FileName, RumpusIntermediateCert);
                 // Text is appended with no separator added, so the joined result depends on how
                 // each file ends.
-                this.textCert.Text += File.ReadAllText(RumpusCert);
-                File.Delete(RumpusCert);
+                this.textCert.Text += File.ReadAllText(RumpusIntermediateCert);
+                File.Delete(RumpusIntermediateCert);
             }
         }
     }
