@@ -621,7 +621,7 @@ namespace RumpusControl
             UserAccountsWindow.Dispose();
         }
 
-        private void btnWebSettings_Click(object sender, EventArgs e)
+        private void buttonWebAppearance_Click(object sender, EventArgs e)
         {
             frmWebSettings WebSettingsWindow = new frmWebSettings();
             WebSettingsWindow.Location = new Point(Location.X + this.Width / 2 - WebSettingsWindow.Width / 2, Location.Y + this.Height / 2 - WebSettingsWindow.Height / 2 + (SystemInformation.CaptionHeight + 10));
@@ -629,7 +629,7 @@ namespace RumpusControl
             WebSettingsWindow.Dispose();
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pbAbout_Click(object sender, EventArgs e)
         {
             AboutBox1 a = new AboutBox1();
             a.ShowDialog();
@@ -952,7 +952,7 @@ namespace RumpusControl
             this.pbAbout.TabIndex = 13;
             this.pbAbout.TabStop = false;
             this.toolTip1.SetToolTip(this.pbAbout, "About Rumpus for Windows");
-            this.pbAbout.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pbAbout.Click += new System.EventHandler(this.pbAbout_Click);
             // 
             // pbAdvisoryHelp
             // 
@@ -1101,7 +1101,7 @@ namespace RumpusControl
             this.buttonWebAppearance.Size = new System.Drawing.Size(60, 50);
             this.buttonWebAppearance.TabIndex = 11;
             this.buttonWebAppearance.UseVisualStyleBackColor = true;
-            this.buttonWebAppearance.Click += new System.EventHandler(this.btnWebSettings_Click);
+            this.buttonWebAppearance.Click += new System.EventHandler(this.buttonWebAppearance_Click);
             // 
             // btnUserAccounts
             // 
